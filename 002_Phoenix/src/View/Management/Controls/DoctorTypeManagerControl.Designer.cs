@@ -1,0 +1,4 @@
+namespace Phoenix.View.Management.Controls {
+	partial class DoctorTypeManagerControl {
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+
+using Phoenix.Model;
+
+namespace Phoenix.Presenter
+{
+    /// <summary>
+    /// The presenter raises these with the sessions the user chose to save or discard.
+    /// </summary>
+    public interface ISessionDisposerBox
+    {
+        event EventHandler<SessionEventArgs> ClickDiscard;
+
+        event EventHandler<SessionEventArgs> ClickSave;
+    }
+}

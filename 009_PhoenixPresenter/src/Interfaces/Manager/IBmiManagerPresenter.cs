@@ -1,0 +1,18 @@
+using System;
+using Phoenix.Helpers.Misc;
+using Phoenix.Model.Bll.Domain;
+using Phoenix.Presenter.Interfaces.Interfaces;
+using Phoenix.Presenter.Models;
+
+namespace Phoenix.Presenter.Interfaces.Manager
+{
+    /// <summary>
+    /// Contract for the body-mass record list; Deleted carries the record to remove.
+    /// </summary>
+    public interface IBmiManagerPresenter
+        : IManager
+    {
+        event EventHandler<EventArgs<BMI>> Deleted;
+        event EventHandler Refreshed;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Phoenix.View.Interfaces
+{
+    /// <summary>
+    /// Title is the only field that is checked.
+    /// </summary>
+    public enum ReputationFailedOn
+    {
+        EmptyTitle
+    }
+}

@@ -1,0 +1,84 @@
+#region Using Directives
+
+using System;
+using System.Windows.Forms;
+using System.Reflection;
+using System.Threading;
+
+using log4net;
+
+using Phoenix.Helpers.Winforms;
+using Phoenix.Translation;
+using Phoenix.Plugins.Core;
+using Phoenix.View.Frame;
+
+#endregion
+
+/// <summary> 
+/// Contains the main entry point for the Phoenix Application.
+/// </summary>
+namespace Phoenix.Main
+{
+	internal static class Program
+	{
+		#region Application_ThreadException
+
+		/// <summary>
+		/// Handles the ThreadException event of the Application object.
+		/// Shows an error message in a dialog box.
+		/// </summary>
+		/// <param name="sender">The sender object.</param>
+		/// <param name="e">The <see cref="System.Threading.ThreadExceptionEventArgs"/> instance containing the event data.</param>
+		private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
+		{
+			ILog logger = LogManager.GetLogger(typeof(Phoenix.Main.Program));
+			logger.Fatal(e.Exception.Message, e.Exception);
+			
+			
+			MessageBoxes.Error("An unexpected error occured: {0}{1}{0} For more information, check the logs!"
+			                   .Translate(Environment.NewLine, e.Exception.Message));
+		}
+		#endregion
+		
+		#region Static Method Main
+
+		/// <summary>
+		/// The main entry point for Phoenix.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			Thread.CurrentThread.Name = "nDoctor main thread";
+
+			Application.EnableVisualStyles();
+			// SetCompatibleTextRenderingDefault must run before any window is created in the
+			// process, or Windows Forms throws, so both calls stay ahead of the splash and main
+			// window.
+			Application.SetCompatibleTextRenderingDefault(false);
+
+			// Hooking ThreadException before any form is created routes unhandled UI-thread
+			// exceptions to the logging dialog instead of the default crash window.
+			Application.ThreadException += Application_ThreadException;
+
+			Assembly.Load("Phoenix.Helpers.Winforms");
+			
+			ILog logger = LogManager.GetLogger(typeof(Phoenix.Main.Program));
+
+			logger.Info("Initialisation of Phoenix.");
+			
+			PhoenixMain phoenixMain = new PhoenixMain();
+			// The main window is built before the splash, which decides whether startup proceeds.
+			Splash.ShowSplash(phoenixMain);
+			// If the splash reports failure, Main returns without running the message loop and the
+			// application exits.
+			if (Splash.Succeeded)
+			{
+				logger.Info("Phoenix Suite is starting.");
+				Application.Run(phoenixMain);
+				// Runs only after the main window closes, since Application.Run blocks until then.
+				logger.Info("Phoenix Suite has closed");
+			}
+		}
+		#endregion
+	}
+}
