@@ -31,7 +31,7 @@ namespace Phoenix.Model.Displayer
             bool result = true;
             if (this.presenter.BmiToManage.Date > DateTime.Now)
             {
-                this.presenter.Invalidate(BmiFailedOn.Date,
+                this.presenter.Invalidate(BmiFailedOn.InsertDate,
                     Translator.Translate("The insertion date can't be in the future!"));
                 result = false;
             }
@@ -41,28 +41,28 @@ namespace Phoenix.Model.Displayer
             // value should be bigger than 0.
             if (this.presenter.BmiToManage.Height > 272)
             {
-                this.presenter.Invalidate(BmiFailedOn.MaxHeight, 
+                this.presenter.Invalidate(BmiFailedOn.TooBigHeight, 
                     Translator.Translate("The height of the patient is too big"));
                 result = false;
             }
 
             if (this.presenter.BmiToManage.Height < 0)
             {
-                this.presenter.Invalidate(BmiFailedOn.MinHeight,
+                this.presenter.Invalidate(BmiFailedOn.TooSmallHeight,
                     Translator.Translate("The height of the patient should be bigger than 0!"));
                 result = false;
             }
 
             if (this.presenter.BmiToManage.Weight > 560)
             {
-                this.presenter.Invalidate(BmiFailedOn.MaxWeight,
+                this.presenter.Invalidate(BmiFailedOn.TooBigWeight,
                     Translator.Translate("The weight of the patient is too big!"));
                 result = false;
             }
 
             if (this.presenter.BmiToManage.Weight < 0)
             {
-                this.presenter.Invalidate(BmiFailedOn.MinWeight,
+                this.presenter.Invalidate(BmiFailedOn.TooSmallWeight,
                     Translator.Translate("The weight of the patient should be bigger than 0"));
                 result = false;
             }

@@ -6,6 +6,7 @@ using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Model.Dal;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Contracts;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.Model.Management
 {
@@ -82,7 +83,7 @@ namespace Phoenix.Model.Management
 			// refused.
 			if (Single.TryParse(presenter.ItemToManage.Remark, out val))
 			{
-				presenter.SetError(DoctorTypeFailOn.Remark, Translator.Translate("The remark for the specialisation couldn't be a number."));
+				presenter.SetError(DoctorTypeFailOn.RemarkIsNumber, Translator.Translate("The remark for the specialisation couldn't be a number."));
 				isValid = false;
 			}
 
@@ -168,7 +169,7 @@ namespace Phoenix.Model.Management
 			// message.
 			if (Repository.IsReferenced(presenter.ItemToManage))
 			{
-				presenter.SetError(DoctorTypeFailOn.None, "Impossible to delete this item, it is referenced somewhere else.");
+				presenter.SetError(DoctorTypeFailOn.Referenced, "Impossible to delete this item, it is referenced somewhere else.");
 				return;
 			}
 

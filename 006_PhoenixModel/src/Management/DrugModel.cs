@@ -40,13 +40,13 @@ namespace Phoenix.Model.Management
             bool isSucceeded = true;
             if (string.IsNullOrEmpty(presenter.ItemToManage.Title))
             {
-                presenter.SetError(DrugFailedOn.Title,
+                presenter.SetError(DrugFailedOn.NoName,
                                    "The drug doesn't have a name".Translate());
                 isSucceeded = false;
             }
             if (presenter.ItemToManage.Type == null || presenter.ItemToManage.Type.IsEmpty)
             {
-                presenter.SetError(DrugFailedOn.Type,
+                presenter.SetError(DrugFailedOn.NoType,
                                    "The drug doesn't have any type".Translate());
                 isSucceeded = false;
 
@@ -58,7 +58,7 @@ namespace Phoenix.Model.Management
         {
             if (Repository.IsReferenced(presenter.ItemToManage))
             {
-                presenter.SetError(DrugFailedOn.None, "Impossible to delete this item, it is referenced somewhere else.");
+                presenter.SetError(DrugFailedOn.Referenced, "Impossible to delete this item, it is referenced somewhere else.");
                 return;
             }
             base.Delete(item);

@@ -33,7 +33,7 @@ namespace Phoenix.Model.Management
             // A null or empty name is rejected; a name of only spaces passes.
             if (string.IsNullOrEmpty(presenter.ItemToManage.Title))
             {
-                presenter.SetError(DrugTypeFailedOn.Empty,
+                presenter.SetError(DrugTypeFailedOn.NoName,
                     Translator.Translate("The drug type doesn't have a name"));
                 valid = false;
             }
@@ -48,7 +48,7 @@ namespace Phoenix.Model.Management
             {
                 // A referenced drug type is kept and the view gets an error; no notification is
                 // sent.
-                presenter.SetError(DrugTypeFailedOn.IsReferenced,
+                presenter.SetError(DrugTypeFailedOn.Referenced,
                     "Impossible to delete this item, it is referenced somewhere else.");
                 return;
             }

@@ -54,7 +54,7 @@ namespace Phoenix.Model.Management
             // count as the same depends on how Patient defines ==.
             if (relation.Member == relation.UpsideDown.Member)
             {
-                this.presenter.SetError(FamilyFailedOn.Nobody, "The two ends if the relation can't contain the same person!");
+                this.presenter.SetError(FamilyFailedOn.RecursiveRelation, "The two ends if the relation can't contain the same person!");
                 return false;
             }
             else

@@ -71,14 +71,14 @@ namespace Phoenix.Model.Management
 
 			if (String.IsNullOrEmpty(presenter.ItemToManage.Title))
 			{
-				presenter.Invalidate(KeywordGroupFailedOn.Title, "The keyword group should have a title!");
+				presenter.Invalidate(KeywordGroupFailedOn.NoTitle, "The keyword group should have a title!");
 				isValid = false;
 			}
 
 			// A group with an empty keyword list is invalid; there must be at least one keyword.
 			if (presenter.ItemToManage.Keywords.Count <= 0)
 			{
-				presenter.Invalidate(KeywordGroupFailedOn.None, "The group should have at least one keyword!");
+				presenter.Invalidate(KeywordGroupFailedOn.NoKeywords, "The group should have at least one keyword!");
 				isValid = false;
 			}
 

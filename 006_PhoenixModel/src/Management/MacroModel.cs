@@ -39,13 +39,13 @@ namespace Phoenix.Model.Management
 
             if (string.IsNullOrEmpty(view.ItemToManage.Text))
             {
-                view.Invalidate(MacroFailedOn.TextValue, "The text of the macro couldn't be empty!".Translate());
+                view.Invalidate(MacroFailedOn.EmptyText, "The text of the macro couldn't be empty!".Translate());
                 succeeded = false;
             }
 
             if (string.IsNullOrEmpty(view.ItemToManage.Title))
             {
-                view.Invalidate(MacroFailedOn.Title, "The name of the macro couldn't be empty!".Translate());
+                view.Invalidate(MacroFailedOn.EmptyTitle, "The name of the macro couldn't be empty!".Translate());
                 succeeded = false;
             }
 

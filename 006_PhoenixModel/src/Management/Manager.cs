@@ -2,6 +2,7 @@ using System;
 
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Presenter;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.Model.Management
 {

@@ -36,7 +36,7 @@ namespace Phoenix.Model.Management
 			if (string.IsNullOrEmpty(view.ItemToManage.Title))
 			{
 				result = false;
-				view.Invalidate(MedicalCardTypeFailedOn.Title, "The type should have a title!");
+				view.Invalidate(MedicalCardTypeFailedOn.EmptyTitle, "The type should have a title!");
 			}
 			return result;
 		}

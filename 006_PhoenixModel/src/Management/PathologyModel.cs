@@ -65,7 +65,7 @@ namespace Phoenix.Model.Management
             // Name should be not null or empty
             if (string.IsNullOrEmpty(this.presenter.ItemToManage.Title))
             {
-                this.presenter.SetError(PathologyFailedOn.Name, Translator.Translate("The pathology doesn't have a name"));
+                this.presenter.SetError(PathologyFailedOn.NoName, Translator.Translate("The pathology doesn't have a name"));
                 valid = false;
             }
 
@@ -73,7 +73,7 @@ namespace Phoenix.Model.Management
             if (this.presenter.ItemToManage.Type == null)
             {
                 // Type holds a reference to a PathologyType, so null means none was chosen.
-                this.presenter.SetError(PathologyFailedOn.Type, Translator.Translate("The pathology doesn't have a type"));
+                this.presenter.SetError(PathologyFailedOn.NoType, Translator.Translate("The pathology doesn't have a type"));
                 valid = false;
             }
 
@@ -91,7 +91,7 @@ namespace Phoenix.Model.Management
             {
                 // On refusal the method returns without calling base.Delete, so the item stays in
                 // the repository and only the error is shown.
-                this.presenter.SetError(PathologyFailedOn.None, "Impossible to delete this item, it is referenced somewhere else.");
+                this.presenter.SetError(PathologyFailedOn.Referenced, "Impossible to delete this item, it is referenced somewhere else.");
                 return;
             }
 

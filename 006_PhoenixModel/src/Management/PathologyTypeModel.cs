@@ -33,7 +33,7 @@ namespace Phoenix.Model.Management
             // A null or empty name is rejected; a name of only spaces passes.
             if (string.IsNullOrEmpty(presenter.ItemToManage.Title))
             {
-                presenter.SetError(PathologyTypeFailedOn.Empty,
+                presenter.SetError(PathologyTypeFailedOn.NoName,
                     Translator.Translate("The pathology type doesn't have a name"));
                 valid = false;
             }
@@ -47,7 +47,7 @@ namespace Phoenix.Model.Management
             if(Repository.IsReferenced(presenter.ItemToManage))
             {
                 // A referenced type is kept and the view gets an error; no notification is sent.
-                presenter.SetError(PathologyTypeFailedOn.IsReferenced,
+                presenter.SetError(PathologyTypeFailedOn.Referenced,
                     "Impossible to delete this item, it is referenced somewhere else.");
                 return;
             }

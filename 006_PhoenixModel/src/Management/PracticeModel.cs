@@ -30,7 +30,7 @@ namespace Phoenix.Model.Management
             if (string.IsNullOrEmpty(name))
             {
                 string error = "A practice can't have an empty name!";
-                this.presenter.SetError(PracticeFailedOn.Title, error);
+                this.presenter.SetError(PracticeFailedOn.EmptyTitle, error);
                 result = false;
             }
             return result;
@@ -44,7 +44,7 @@ namespace Phoenix.Model.Management
             {
                 // A referenced practice is left in place and the view gets an error; no change
                 // notification is sent.
-                presenter.SetError(PracticeFailedOn.IsReferenced, "Impossible to delete this item, it is referenced somewhere else.");
+                presenter.SetError(PracticeFailedOn.Referenced, "Impossible to delete this item, it is referenced somewhere else.");
                 return;
             }
             base.Delete(item);

@@ -46,12 +46,12 @@ namespace Phoenix.Model.Management
             // errors can be shown at once.
             if (presenter.SelectedRelation.Member == null || presenter.SelectedRelation.Member.IsEmpty)
             {
-                presenter.SetError(RelationFailedOn.Member, "The relation doesn't have a parent.");
+                presenter.SetError(RelationFailedOn.NoParent, "The relation doesn't have a parent.");
                 result = false;
             }
             if (presenter.SelectedRelation.Type == null || presenter.SelectedRelation.Type.IsEmpty)
             {
-                presenter.SetError(RelationFailedOn.RelationType, "The relation doesn't have any type");
+                presenter.SetError(RelationFailedOn.NoRelationType, "The relation doesn't have any type");
                 result = false;
             }
 

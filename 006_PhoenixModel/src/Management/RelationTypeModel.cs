@@ -6,6 +6,7 @@ using Phoenix.Model.Dal;
 using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Model.Dal.Repositories;
 using Phoenix.Presenter.Interfaces;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.Model.Management
 {
@@ -58,7 +59,7 @@ namespace Phoenix.Model.Management
 			bool isValid = true;
 			if (string.IsNullOrEmpty(presenter.ItemToManage.Title))
 			{
-                presenter.SetError(RelationTypeFailedOn.Name, "The relation should have a name");
+                presenter.SetError(RelationTypeFailedOn.EmptyName, "The relation should have a name");
 				isValid = false;
 			}
 
@@ -66,7 +67,7 @@ namespace Phoenix.Model.Management
 			// item throws here.
 			if (string.IsNullOrEmpty(presenter.ItemToManage.UpsideDown.Title))
 			{
-                presenter.SetError(RelationTypeFailedOn.UpsideDownName, "The upside down relation should have a name!");
+                presenter.SetError(RelationTypeFailedOn.UpsideDownEmptyName, "The upside down relation should have a name!");
 				isValid = false;
 			}
 			// Both names are checked before returning, so both errors can be reported together.
@@ -90,7 +91,7 @@ namespace Phoenix.Model.Management
             // A relation type still in use is kept and the presenter is given an error instead.
             if (repository.IsReferenced(presenter.ItemToManage))
             {
-                presenter.SetError(RelationTypeFailedOn.None, "Impossible to delete this item, it is referenced somewhere else.");
+                presenter.SetError(RelationTypeFailedOn.Referenced, "Impossible to delete this item, it is referenced somewhere else.");
                 return;
             }
 

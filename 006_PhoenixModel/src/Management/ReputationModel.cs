@@ -32,7 +32,7 @@ namespace Phoenix.Model.Management
             // passes.
             if (String.IsNullOrEmpty(title))
             {
-                presenter.SetError(ReputationFailedOn.Name, Translator.Translate("A reputation can't be without name."));
+                presenter.SetError(ReputationFailedOn.EmptyTitle, Translator.Translate("A reputation can't be without name."));
                 result = false;
             }
 

@@ -11,11 +11,11 @@ namespace Phoenix.Model.Management
     /// </summary>
     public class SimpleFamilyLinkTypeModel
     {
-        private IFamilyLinkTypeRepository familyLinkTypeRepository;
+        private IRelationTypeRepository familyLinkTypeRepository;
 
         public SimpleFamilyLinkTypeModel()
         {
-            familyLinkTypeRepository = RepositoryFactory.Get<IFamilyLinkTypeRepository>();
+            familyLinkTypeRepository = RepositoryFactory.Get<IRelationTypeRepository>();
         }
 
         public IList<RelationType> GetFamilyLinkTypes()

@@ -4,6 +4,7 @@ using Phoenix.Model.Bll.Domain;
 using Phoenix.Presenter.Search;
 using Phoenix.View.Interfaces;
 using Phoenix.Translation;
+using Phoenix.Presenter.Interfaces;
 
 namespace Phoenix.Presenter.Displayer
 {
@@ -29,33 +30,33 @@ namespace Phoenix.Presenter.Displayer
             // The date is compared with local time, so an entry dated later today fails.
             if (view.BmiToManage.Date > System.DateTime.Now)
             {
-                view.Invalidate(BmiFailedOn.Date, "The insertion date can't be in the future!".Translate());
+                view.Invalidate(BmiFailedOn.InsertDate, "The insertion date can't be in the future!".Translate());
                 isValid = false;
             }
 
             // Heights up to 272 are accepted, and so is 0.
             if (view.BmiToManage.Height > 272)
             {
-                view.Invalidate(BmiFailedOn.MaxHeight, "The height of the patient is too big".Translate());
+                view.Invalidate(BmiFailedOn.TooBigHeight, "The height of the patient is too big".Translate());
                 isValid = false;
             }
 
             if (view.BmiToManage.Height < 0)
             {
-                view.Invalidate(BmiFailedOn.MinHeight, "The height of the patient should be bigger than 0!".Translate());
+                view.Invalidate(BmiFailedOn.TooSmallHeight, "The height of the patient should be bigger than 0!".Translate());
                 isValid = false;
             }
 
             // Weights up to 560 are accepted; weight 0 passes the minimum check below.
             if (view.BmiToManage.Weight > 560)
             {
-                view.Invalidate(BmiFailedOn.MaxWeight, "The weight of the patient is too big!".Translate());
+                view.Invalidate(BmiFailedOn.TooBigWeight, "The weight of the patient is too big!".Translate());
                 isValid = false;
             }
 
             if (view.BmiToManage.Weight < 0)
             {
-                view.Invalidate(BmiFailedOn.MinWeight, "The weight of the patient should be bigger than 0".Translate());
+                view.Invalidate(BmiFailedOn.TooSmallWeight, "The weight of the patient should be bigger than 0".Translate());
                 isValid = false;
             }
 

@@ -1,7 +1,7 @@
 using Phoenix.Contracts;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.View.Interfaces;
 using Phoenix.Helpers.Misc;
 using Phoenix.Translation;
@@ -34,17 +34,17 @@ namespace Phoenix.Presenter.Management
             Contract.RequiresNotNullArgument(view.ItemToManage, "ItemToManage");
             bool result = true;
 
-            // Both members are required; a missing one is reported under Member.
+            // Both members are required; a missing one is reported under NotAllMembersSet.
             if (view.ItemToManage.Member1 == null || view.ItemToManage.Member2 == null)
             {
-                view.SetError(FamilyLinkFailedOn.Member, "Not all members of the family link are set.");
+                view.SetError(FamilyLinkFailedOn.NotAllMembersSet, "Not all members of the family link are set.");
                 result = false;
             }
             // Compares references, so two null members also raise this error, and two separate
             // objects for the same person pass.
             if (view.ItemToManage.Member1 == view.ItemToManage.Member2)
             {
-                view.SetError(FamilyLinkFailedOn.Member1, "The members of a family link should be different!");
+                view.SetError(FamilyLinkFailedOn.SameFamilyMembers, "The members of a family link should be different!");
                 result = false;
             }
 
@@ -55,17 +55,17 @@ namespace Phoenix.Presenter.Management
 
         private void view_Deleted(object sender, EventArgs<FamilyLink> e)
         {
-            Delete(e.Value);
+            Delete(e.Data);
         }
 
         private void view_Inserted(object sender, EventArgs<FamilyLink> e)
         {
-            Insert(e.Value);
+            Insert(e.Data);
         }
 
         private void view_Updated(object sender, EventArgs<FamilyLink> e)
         {
-            Update(e.Value);
+            Update(e.Data);
         }
     }
 }

@@ -22,19 +22,19 @@ namespace Phoenix.Presenter.Management
             // not through the relation repository.
             this.view.RelationDeleted += (object sender, EventArgs<Relation> e) =>
             {
-                this.view.Patient.RemoveParent(e.Value);
+                this.view.Patient.RemoveParent(e.Data);
                 patientRepository.Update(this.view.Patient);
             };
             this.view.RelationInserted += (object sender, EventArgs<Relation> e) =>
             {
-                this.view.Patient.AddParent(e.Value);
+                this.view.Patient.AddParent(e.Data);
                 patientRepository.Update(this.view.Patient);
             };
             // Changing an existing relation updates only the relation row and leaves the patient
             // untouched.
             this.view.RelationUpdated += (object sender, EventArgs<Relation> e) =>
             {
-                relationRepository.Update(e.Value);
+                relationRepository.Update(e.Data);
             };
             this.view.Refreshed += (object sender, EventArgs e) => {
                 RefreshData();

@@ -4,8 +4,9 @@ using Phoenix.Contracts;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.View.Interfaces;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Management
 {
@@ -74,14 +75,14 @@ namespace Phoenix.Presenter.Management
 
             if (String.IsNullOrEmpty(view.ItemToManage.Title))
             {
-                view.Invalidate(KeywordGroupFailedOn.Title, "The keyword group should have a title!");
+                view.Invalidate(KeywordGroupFailedOn.NoTitle, "The keyword group should have a title!");
                 isOk = false;
             }
 
             // An empty keyword list fails; the list itself must not be null or this line throws.
             if (view.ItemToManage.Keywords.Count <= 0)
             {
-                view.Invalidate(KeywordGroupFailedOn.Keywords, "The group should have at least one keyword!");
+                view.Invalidate(KeywordGroupFailedOn.NoKeywords, "The group should have at least one keyword!");
                 isOk = false;
             }
 

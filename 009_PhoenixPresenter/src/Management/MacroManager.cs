@@ -3,9 +3,10 @@ using Phoenix.Contracts;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.Translation;
 using Phoenix.View.Interfaces;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Management
 {
@@ -60,13 +61,13 @@ namespace Phoenix.Presenter.Management
             // Both fields are checked, so an empty text and an empty title are reported together.
             if (string.IsNullOrEmpty(view.ItemToManage.Text))
             {
-                view.Invalidate(MacroFailedOn.Text, "The text of the macro couldn't be empty!".Translate());
+                view.Invalidate(MacroFailedOn.EmptyText, "The text of the macro couldn't be empty!".Translate());
                 isValid = false;
             }
 
             if (string.IsNullOrEmpty(view.ItemToManage.Title))
             {
-                view.Invalidate(MacroFailedOn.Title, "The name of the macro couldn't be empty!".Translate());
+                view.Invalidate(MacroFailedOn.EmptyTitle, "The name of the macro couldn't be empty!".Translate());
                 isValid = false;
             }
 

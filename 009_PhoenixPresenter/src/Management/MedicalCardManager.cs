@@ -3,7 +3,7 @@ using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.View.Interfaces;
 using Phoenix.Translation;
 
@@ -75,12 +75,12 @@ namespace Phoenix.Presenter.Management
             var result = true;
 
             if (string.IsNullOrEmpty(view.ItemToManage.Title)) {
-                view.Invalidate(MedicalCardFailedOn.Title, Translator.Translate("The medical card should have a title!"));
+                view.Invalidate(MedicalCardFailedOn.EmptyTitle, Translator.Translate("The medical card should have a title!"));
                 result = false;
             }
 
             if (view.ItemToManage.Type == null) {
-                view.Invalidate(MedicalCardFailedOn.Type, Translator.Translate("The medical card should have a type!"));
+                view.Invalidate(MedicalCardFailedOn.EmptyType, Translator.Translate("The medical card should have a type!"));
                 result = false;
             }
 

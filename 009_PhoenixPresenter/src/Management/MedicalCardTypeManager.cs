@@ -2,8 +2,9 @@ using System;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.View.Interfaces;
+using Phoenix.Presenter.Interfaces.Manager;
 
 namespace Phoenix.Presenter.Management
 {
@@ -61,7 +62,7 @@ namespace Phoenix.Presenter.Management
             if(String.IsNullOrEmpty(this.view.ItemToManage.Title))
             {
                 isValid = false;
-                view.Invalidate(MedicalCardTypeFailedOn.Title, "The type should have a title!");
+                view.Invalidate(MedicalCardTypeFailedOn.EmptyTitle, "The type should have a title!");
             }
 
             return isValid;

@@ -2,8 +2,9 @@ using Phoenix.Contracts;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.View.Interfaces;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Management
 {
@@ -49,14 +50,14 @@ namespace Phoenix.Presenter.Management
             // A member that is set but reported empty counts as missing, just like null.
             if (view.SelectedRelation.Member == null || view.SelectedRelation.Member.IsEmpty)
             {
-                view.SetError(RelationFailedOn.Parent, "The relation doesn't have a parent.");
+                view.SetError(RelationFailedOn.NoParent, "The relation doesn't have a parent.");
                 isOk = false;
             }
 
             // Both checks always run, so parent and type errors are shown together.
             if (view.SelectedRelation.Type == null || view.SelectedRelation.Type.IsEmpty)
             {
-                view.SetError(RelationFailedOn.Type, "The relation doesn't have any type");
+                view.SetError(RelationFailedOn.NoRelationType, "The relation doesn't have any type");
                 isOk = false;
             }
 

@@ -1,7 +1,7 @@
 using Phoenix.Contracts;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.View.Interfaces;
 
 namespace Phoenix.Presenter.Managers
@@ -18,7 +18,7 @@ namespace Phoenix.Presenter.Managers
         {
             this.view = view;
             this.view.Refreshed += ((sender, e) => Update());
-            this.view.DeletingBMI += ((sender, e) => Delete(e.Value));
+            this.view.DeletingBMI += ((sender, e) => Delete(e.Data));
         }
 
         #region Methods
@@ -34,11 +34,11 @@ namespace Phoenix.Presenter.Managers
 
             // The count is taken before and after removal so the postcondition can tell whether
             // the entry was really in the history.
-            int preUpdateCount = view.Patient.BmiHistory.Count;
+            int preUpdateCount = view.Patient.BmiHistory.Length;
 
-            view.Patient.BmiHistory.Remove(bmi);
+            view.Patient.Remove(bmi);
 
-            int postUpdateCount = view.Patient.BmiHistory.Count;
+            int postUpdateCount = view.Patient.BmiHistory.Length;
 
             RepositoryFactory.Get<Model.Bll.Interface.IPatientRepository>().Update(view.Patient);
 

@@ -4,9 +4,10 @@ using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.Translation;
 using Phoenix.View.Interfaces;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Managers
 {
@@ -62,7 +63,7 @@ namespace Phoenix.Presenter.Managers
             // change the result.
             if (this.view.ItemToManage.Specialisation == null)
             {
-                view.Invalidate(DoctorFailOn.Specialisation, 
+                view.Invalidate(DoctorFailOn.NoSpecialisation, 
                     "A doctor should have a specialisation!".Translate());
 
                 isSucces = false;
@@ -71,7 +72,7 @@ namespace Phoenix.Presenter.Managers
             // Address, City and Street must not be null or these calls may throw.
             if (view.ItemToManage.Address.City.IsNumeric())
             {
-                view.Invalidate(DoctorFailOn.City, 
+                view.Invalidate(DoctorFailOn.CityIsNum, 
                     "The city's name couldn't be a number!".Translate());
 
                 isSucces = false;
@@ -79,7 +80,7 @@ namespace Phoenix.Presenter.Managers
 
             if (view.ItemToManage.Address.Street.IsNumeric())
             {
-                view.Invalidate(DoctorFailOn.Street,
+                view.Invalidate(DoctorFailOn.StreetIsNum,
                     "The street's name couldn't be a number!".Translate());
 
                 isSucces = false;
@@ -87,7 +88,7 @@ namespace Phoenix.Presenter.Managers
 
             if (string.IsNullOrEmpty(view.ItemToManage.FirstName))
             {
-                view.Invalidate(DoctorFailOn.EmptyFirstName,
+                view.Invalidate(DoctorFailOn.FirstNameIsEmpty,
                     "The first name couldn't be a empty!".Translate());
 
                 isSucces = false;
@@ -97,7 +98,7 @@ namespace Phoenix.Presenter.Managers
             // empty input.
             if (view.ItemToManage.FirstName.IsNumeric())
             {
-                view.Invalidate(DoctorFailOn.FirstName,
+                view.Invalidate(DoctorFailOn.FirstNameIsNum,
                     "The first name couldn't be a number!".Translate());
 
                 isSucces = false;
@@ -105,7 +106,7 @@ namespace Phoenix.Presenter.Managers
 
             if (string.IsNullOrEmpty(view.ItemToManage.LastName))
             {
-                view.Invalidate(DoctorFailOn.LastName, 
+                view.Invalidate(DoctorFailOn.LastNameIsEmpty, 
                     "The last name couldn't be empty!".Translate());
 
                 isSucces = false;
@@ -115,7 +116,7 @@ namespace Phoenix.Presenter.Managers
             // share one error slot.
             if (view.ItemToManage.LastName.IsNumeric())
             {
-                view.Invalidate(DoctorFailOn.LastName,
+                view.Invalidate(DoctorFailOn.LastNameIsEmpty,
                     "The last name couldn't be a number!".Translate());
                 isSucces = false;
             }
@@ -123,7 +124,7 @@ namespace Phoenix.Presenter.Managers
             // An empty mobile number is allowed; a filled one must be numeric.
             if (!view.ItemToManage.MobilePro.IsNumeric() && !string.IsNullOrEmpty(view.ItemToManage.MobilePro))
             {
-                view.Invalidate(DoctorFailOn.Mobile,
+                view.Invalidate(DoctorFailOn.ProMobileIsNotValid,
                     "The mobile phone number is not valid!".Translate());
 
                 isSucces = false;
@@ -131,7 +132,7 @@ namespace Phoenix.Presenter.Managers
 
             if (!view.ItemToManage.PhonePro.IsNumeric() && !string.IsNullOrEmpty(view.ItemToManage.PhonePro))
             {
-                view.Invalidate(DoctorFailOn.Phone,
+                view.Invalidate(DoctorFailOn.ProPhoneIsNotValid,
                     "The phone number is not valid!".Translate());
 
                 isSucces = false;
@@ -141,7 +142,7 @@ namespace Phoenix.Presenter.Managers
             // Validator.IsEmail.
             if (view.ItemToManage.Mail != string.Empty && !Validator.IsEmail(view.ItemToManage.Mail))
             {
-                view.Invalidate(DoctorFailOn.Email,
+                view.Invalidate(DoctorFailOn.EmailIsNotValid,
                     "The email is not valid!".Translate());
 
                 isSucces = false;
@@ -151,7 +152,7 @@ namespace Phoenix.Presenter.Managers
             // already set it.
             if (view.ItemToManage.Specialisation == null)
             {
-                view.Invalidate(DoctorFailOn.Specialisation,
+                view.Invalidate(DoctorFailOn.NoSpecialisation,
                     "The doctor should have a specialisation!".Translate());
             }
 
@@ -177,8 +178,8 @@ namespace Phoenix.Presenter.Managers
         {
             // Upper-casing runs before Insert, so the stored name is upper case; the item is not
             // validated here.
-            PreprocessData(e.Value);
-            Insert(e.Value);
+            PreprocessData(e.Data);
+            Insert(e.Data);
         }
 
         /// <summary>
@@ -189,8 +190,8 @@ namespace Phoenix.Presenter.Managers
         private void presenter_Updated(object sender, Phoenix.Helpers.Misc.EventArgs<Doctor> e)
         {
             // Same preprocessing as insert, so updates keep last names upper case.
-            PreprocessData(e.Value);
-            Update(e.Value);
+            PreprocessData(e.Data);
+            Update(e.Data);
         }
 
         private void view_Loading(object sender, EventArgs e)

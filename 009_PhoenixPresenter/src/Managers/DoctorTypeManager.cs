@@ -1,10 +1,12 @@
 using Phoenix.Helpers.Misc;
 using Phoenix.Presenter.Helpers;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Dal;
+using Phoenix.Model.Bll.Interface;
 using Phoenix.View.Interfaces;
 using Phoenix.Translation;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Managers
 {
@@ -25,7 +27,7 @@ namespace Phoenix.Presenter.Managers
         /// </summary>
         public bool Exists(DoctorType doctorType)
         {
-            return Repository.Search(doctorType).Count > 0;
+            return ((IDoctorTypeRepository)Repository).Search(doctorType).Count > 0;
         }
 
         #region implementation
@@ -50,7 +52,7 @@ namespace Phoenix.Presenter.Managers
             // The remark may be empty, but not a numeric string such as "3.5".
             if(float.TryParse(view.ItemToManage.Remark, out parse))
             {
-                view.SetError(DoctorTypeFailOn.Remark, Translator.Translate("The remark for the specialisation couldn't be a number."));
+                view.SetError(DoctorTypeFailOn.RemarkIsNumber, Translator.Translate("The remark for the specialisation couldn't be a number."));
                 result = false;
             }
 
@@ -67,7 +69,7 @@ namespace Phoenix.Presenter.Managers
         {
             if (ValidateData())
             {
-                Insert(e.Value);
+                Insert(e.Data);
                 view.Close();
             }
         }
@@ -76,7 +78,7 @@ namespace Phoenix.Presenter.Managers
         {
             if(ValidateData())
             {
-                Update(e.Value);
+                Update(e.Data);
                 view.Close();
             }
         }

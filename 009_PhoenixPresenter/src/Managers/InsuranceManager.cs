@@ -4,9 +4,10 @@ using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.Translation;
 using Phoenix.View.Interfaces;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Managers
 {
@@ -56,7 +57,7 @@ namespace Phoenix.Presenter.Managers
             {
                 String msg = "An insurance can't have an empty name!";
                 // The message is passed as written, untranslated.
-                view.SetError(InsuranceFailedOn.Title, msg);
+                view.SetError(InsuranceFailedOn.EmptyTitle, msg);
                 
                 return false;
             }
@@ -79,7 +80,7 @@ namespace Phoenix.Presenter.Managers
         {
             // The inserted item comes from the event, not from ItemToManage, so it is not
             // validated here.
-            Insert(e.Value);
+            Insert(e.Data);
         }
 
         /// <summary>
@@ -90,7 +91,7 @@ namespace Phoenix.Presenter.Managers
         private void presenter_Updated(object sender, Phoenix.Helpers.Misc.EventArgs<Insurance> e)
         {
             // The updated item comes from the event and is saved without calling ValidateData.
-            Update(e.Value);
+            Update(e.Data);
         }
 
         #endregion

@@ -4,8 +4,8 @@ using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
-using Phoenix.View.Interfaces;
+using Phoenix.Model.Management;
+using Phoenix.Presenter.Interfaces;
 
 namespace Phoenix.Presenter.Managers
 {
@@ -33,11 +33,19 @@ namespace Phoenix.Presenter.Managers
         {
             this.view = view;
 
-            this.view.ItemDeleted +=
+            this.view.Deleted +=
                 new EventHandler<Phoenix.Helpers.Misc.EventArgs<Patient>>(view_ItemDeleted);
         }
 
         #endregion
+
+        /// <summary>
+        /// A deletion is valid when the view holds a patient to delete.
+        /// </summary>
+        public override bool ValidateData()
+        {
+            return view.ItemToDelete != null;
+        }
 
         #region Private implentation
 
@@ -57,8 +65,8 @@ namespace Phoenix.Presenter.Managers
                 " but is of type {0}'", Repository.GetType().Name));
 
             // This runs before Delete, so the purge happens even if Delete then fails.
-            repository.ClearFromRepository(e.Value);
-            Delete(e.Value);
+            repository.ClearFromRepository(e.Data);
+            Delete(e.Data);
         }
 
         #endregion

@@ -3,7 +3,8 @@ using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Dal;
 using Phoenix.Presenter.Helpers;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Helpers;
+using Phoenix.Model.Management;
 using Phoenix.View.Interfaces;
 using Phoenix.Translation;
 
@@ -42,40 +43,40 @@ namespace Phoenix.Presenter.Managers
 
             if (!Check.TextIsNotNumeric(patient.PlaceOfBirth, out message))
             {
-                view.Invalidate(PatientFailedOn.PlaceOfBirth, message);
+                view.Invalidate(PatientFailedOn.PlaceOfBirthIsNumber, message);
                 validation = false;
             }
             if (!Check.DateTimeIsInPast(patient.InscriptionDate, out message))
             {
-                view.Invalidate(PatientFailedOn.IncriptionDate, message);
+                view.Invalidate(PatientFailedOn.InscriptionInFuture, message);
                 validation = false;
             }
             if (!Check.Email(patient.Mail, out message))
             {
-                view.Invalidate(PatientFailedOn.Mail, message);
+                view.Invalidate(PatientFailedOn.EmailInvalid, message);
                 validation = false;
             }
             if (view.ItemToManage.Insurance == null)
             {
-                view.Invalidate(PatientFailedOn.Insurance, "Please select an insurance for this patient");
+                view.Invalidate(PatientFailedOn.InsuranceNotSelected, "Please select an insurance for this patient");
                 validation = false;
             }
             if (view.ItemToManage.Practice == null)
             {
-                view.Invalidate(PatientFailedOn.Practice, "Please select an practice for this patient");
+                view.Invalidate(PatientFailedOn.PracticeNotSelected, "Please select an practice for this patient");
                 validation = false;
             }
 
             if (view.ItemToManage.Reputation == null)
             {
-                view.Invalidate(PatientFailedOn.Reputation, "Please select an practice for this patient");
+                view.Invalidate(PatientFailedOn.ReputationNotSelected, "Please select an practice for this patient");
                 validation = false;
             }
 
             // Compares the raw values, so a birth date equal to the inscription date passes.
             if(view.ItemToManage.DateOfBirth > view.ItemToManage.InscriptionDate)
             {
-                view.Invalidate(PatientFailedOn.DateOfBirthAfterInscription, Translator.Translate("The date of birth can't be smaller than the inscription date"));
+                view.Invalidate(PatientFailedOn.DobBiggerThanInscription, Translator.Translate("The date of birth can't be smaller than the inscription date"));
                 validation = false;
             }
 
@@ -99,27 +100,27 @@ namespace Phoenix.Presenter.Managers
             bool validation = true;
             if(string.IsNullOrEmpty(patient.LastName))
             {
-                view.Invalidate(PatientFailedOn.LastName, "The last name couldn't be empty!");
+                view.Invalidate(PatientFailedOn.LastNameEmpty, "The last name couldn't be empty!");
                 validation = false;
             }
             // A numeric name is reported to the view but does not make the result false, so the
             // record can still be saved.
             if (float.TryParse(patient.LastName, out value))
             {
-                view.Invalidate(PatientFailedOn.LastNameNumeric, "The last name couldn't be a number");
+                view.Invalidate(PatientFailedOn.LastNameIsNumber, "The last name couldn't be a number");
             }
             if(string.IsNullOrEmpty(patient.FirstName))
             {
-                view.Invalidate(PatientFailedOn.FirstName, "The first name couldn't be empty!");
+                view.Invalidate(PatientFailedOn.FirstNameEmpty, "The first name couldn't be empty!");
                 validation = false;
             }
             if (float.TryParse(patient.FirstName, out value))
             {
-                view.Invalidate(PatientFailedOn.FirstNameNumeric, "The first name couldn' be a number");
+                view.Invalidate(PatientFailedOn.FirstNameIsNumber, "The first name couldn' be a number");
             }
             if (!Check.DateTimeIsInPast(patient.DateOfBirth, out msg))
             {
-                view.Invalidate(PatientFailedOn.DateOfBirth, msg);
+                view.Invalidate(PatientFailedOn.DateOfBirthInFuture, msg);
                 validation = false;
             }
             
@@ -153,24 +154,24 @@ namespace Phoenix.Presenter.Managers
 
         private void view_Inserted(object sender, EventArgs<Patient> e)
         {
-            var value = e.Value;
+            var value = e.Data;
             // Preprocessing runs before the null contract, so a null patient fails inside
             // PreprocessData first.
             PreprocessData(value);
-            Contract.Requires(e.Value != null, "The patient manager is expecting a patient whose not null to be updatable");
+            Contract.Requires(e.Data != null, "The patient manager is expecting a patient whose not null to be updatable");
             // value.GetType() is evaluated to build the message even when the assertion holds.
             Contract.Assert(value != null, string.Format("The specified EventArgs contains a '{0}' while a 'Patient' is expected!", value.GetType().Name));
 
             // Insert and Update here do not call ValidateData; validation must happen in the view
             // before raising these events.
-            Insert(e.Value);
+            Insert(e.Data);
         }
 
         private void view_Updated(object sender, EventArgs<Patient> e)
         {
-            var value = e.Value;
+            var value = e.Data;
             PreprocessData(value);
-            Contract.Requires(e.Value != null, "The patient manager is expecting a patient whose not null to be updatable");
+            Contract.Requires(e.Data != null, "The patient manager is expecting a patient whose not null to be updatable");
             Contract.Assert(value != null, string.Format("The specified EventArgs contains a '{0}' while a 'Patient' is expected!", value.GetType().Name));
 
             Update(value);

@@ -3,8 +3,9 @@ using Phoenix.Contracts;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.View.Interfaces;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Managers
 {
@@ -53,7 +54,7 @@ namespace Phoenix.Presenter.Managers
             {
                 String msg = "A practice can't have an empty name!";
                 // The message is not translated, unlike the doctor messages.
-                view.SetError(PracticeFailedOn.Title, msg);
+                view.SetError(PracticeFailedOn.EmptyTitle, msg);
 
                 return false;
             }
@@ -74,7 +75,7 @@ namespace Phoenix.Presenter.Managers
         /// <param name="e">The <see cref="Phoenix.Helpers.Misc.EventArgs&lt;Practice&gt;"/> instance containing the event data.</param>
         private void presenter_Inserted(object sender, Phoenix.Helpers.Misc.EventArgs<Practice> e)
         {
-            Insert(e.Value);
+            Insert(e.Data);
         }
 
         /// <summary>
@@ -84,13 +85,13 @@ namespace Phoenix.Presenter.Managers
         /// <param name="e">The <see cref="Phoenix.Helpers.Misc.EventArgs&lt;Practice&gt;"/> instance containing the event data.</param>
         private void presenter_Updated(object sender, Phoenix.Helpers.Misc.EventArgs<Practice> e)
         {
-            Update(e.Value);
+            Update(e.Data);
         }
 
         private void view_Deleted(object sender, Phoenix.Helpers.Misc.EventArgs<Practice> e)
         {
             // Deletes the item carried by the event; nothing is checked first.
-            Delete(e.Value);
+            Delete(e.Data);
         }
         #endregion
         #endregion

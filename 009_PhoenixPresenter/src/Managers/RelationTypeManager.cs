@@ -3,7 +3,9 @@ using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
+using Phoenix.Model.Dal.Repositories;
 using Phoenix.View.Interfaces;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Managers
 {
@@ -14,7 +16,7 @@ namespace Phoenix.Presenter.Managers
     public class RelationTypeManager
     {
         private IRelationTypeManager view;
-        private FamilyLinkTypeRepository repository = RepositoryFactory.Get<FamilyLinkTypeRepository>();
+        private RelationTypeRepository repository = RepositoryFactory.Get<RelationTypeRepository>();
 
         public RelationTypeManager(IRelationTypeManager view)
         {
@@ -35,14 +37,14 @@ namespace Phoenix.Presenter.Managers
             bool validation = true;
             if (String.IsNullOrEmpty(view.ItemToManage.Title))
             {
-                view.SetError(RelationTypeFailedOn.Title, "The relation should have a name");
+                view.SetError(RelationTypeFailedOn.EmptyName, "The relation should have a name");
                 validation = false;
             }
             // Reads UpsideDown.Title without a null check, so a relation type with no inverse
             // throws here instead of failing validation.
             if (String.IsNullOrEmpty(view.ItemToManage.UpsideDown.Title))
             {
-                view.SetError(RelationTypeFailedOn.UpsideDown, "The upside down relation should have a name!");
+                view.SetError(RelationTypeFailedOn.UpsideDownEmptyName, "The upside down relation should have a name!");
                 validation = false;
             }
 

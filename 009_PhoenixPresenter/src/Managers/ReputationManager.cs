@@ -1,11 +1,12 @@
 using Phoenix.Helpers.Misc;
 using Phoenix.Presenter.Helpers;
-using Phoenix.Presenter.Manager;
+using Phoenix.Model.Management;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Dal;
 using System;
 using Phoenix.View.Interfaces;
 using Phoenix.Translation;
+using Phoenix.Presenter.Interfaces.Input;
 
 namespace Phoenix.Presenter.Managers
 {
@@ -37,7 +38,7 @@ namespace Phoenix.Presenter.Managers
 
             if(string.IsNullOrEmpty(title))
             {
-                view.SetError(ReputationFailedOn.Title, Translator.Translate("A reputation can't be without name."));
+                view.SetError(ReputationFailedOn.EmptyTitle, Translator.Translate("A reputation can't be without name."));
 
                 result = false;
             }
@@ -52,15 +53,15 @@ namespace Phoenix.Presenter.Managers
         /// preprocessing.
         /// </summary>
         private void view_Deleted(object sender, EventArgs<Reputation> e){
-            Delete(e.Value);
+            Delete(e.Data);
         }
 
         private void view_Inserted(object sender, EventArgs<Reputation> e){
-            Insert(e.Value);
+            Insert(e.Data);
         }
 
         private void view_Updated(object sender, EventArgs<Reputation> e){
-            Update(e.Value);
+            Update(e.Data);
         }
     }
 }

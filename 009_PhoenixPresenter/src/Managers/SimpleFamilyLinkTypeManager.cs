@@ -13,13 +13,13 @@ namespace Phoenix.Presenter.Managers
         /// <summary>
         /// The repository that give access to the database.
         /// </summary>
-        IFamilyLinkTypeRepository familyLinkTypeRepository;
+        IRelationTypeRepository familyLinkTypeRepository;
 
         public SimpleFamilyLinkTypeManager()
         {
             // The repository is fetched once, when the manager is built, and reused for every
             // call.
-            this.familyLinkTypeRepository = RepositoryFactory.Get<IFamilyLinkTypeRepository>();
+            this.familyLinkTypeRepository = RepositoryFactory.Get<IRelationTypeRepository>();
         }
 
         public IList<RelationType> GetFamilyLinkTypes()

@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Windows.Forms;
 using Phoenix.Helpers.Misc;

@@ -19,7 +19,7 @@ namespace Phoenix.Model.Core.Management
                 LoadUsers();
             };
 
-            this.presenter.UserConnecting += delegate (object sender, Helpers.Misc.EventArgs<User> e)
+            this.presenter.UserConnecting += delegate (object sender, Phoenix.Helpers.Misc.EventArgs<User> e)
             {
                 Connect(e.Data);
             };

@@ -19,17 +19,17 @@ namespace Phoenix.Model.Core.Management
                 RefreshData();
             };
 
-            this.presenter.TypeCreated += delegate (object sender, Helpers.Misc.EventArgs<MedicalCardType> e)
+            this.presenter.TypeCreated += delegate (object sender, Phoenix.Helpers.Misc.EventArgs<MedicalCardType> e)
             {
                 CreateType(e.Data);
             };
 
-            this.presenter.TypeRemoved += delegate (object sender, Helpers.Misc.EventArgs<MedicalCardType> e)
+            this.presenter.TypeRemoved += delegate (object sender, Phoenix.Helpers.Misc.EventArgs<MedicalCardType> e)
             {
                 RemoveType(e.Data);
             };
 
-            this.presenter.TypeUpdated += delegate (object sender, Helpers.Misc.EventArgs<MedicalCardType> e)
+            this.presenter.TypeUpdated += delegate (object sender, Phoenix.Helpers.Misc.EventArgs<MedicalCardType> e)
             {
                 UpdateType(e.Data);
             };

@@ -37,13 +37,13 @@ namespace Phoenix.Model.Core.Management
             bool valid = true;
             if (item.EndDate < item.StartDate)
             {
-                this.presenter.SetError(PathologicEventFailedOn.EndDate, Translator.Translate("The end date is before the start date."));
+                this.presenter.SetError(PathologicEventFailedOn.EndDateBeforeStartDate, Translator.Translate("The end date is before the start date."));
                 valid = false;
             }
 
             if (item.Pathology == null)
             {
-                this.presenter.SetError(PathologicEventFailedOn.Pathology, "There is no pathology in the event.");
+                this.presenter.SetError(PathologicEventFailedOn.WithoutPathology, "There is no pathology in the event.");
                 valid = false;
             }
 
@@ -51,7 +51,7 @@ namespace Phoenix.Model.Core.Management
             // one error, not two.
             if ((item.Pathology != null) && (item.Pathology.Type == null))
             {
-                this.presenter.SetError(PathologicEventFailedOn.PathologyType, "The pathology type is not set.");
+                this.presenter.SetError(PathologicEventFailedOn.WithoutPathologyType, "The pathology type is not set.");
                 valid = false;
             }
 
@@ -61,7 +61,7 @@ namespace Phoenix.Model.Core.Management
             {
                 if (item.EndDate > DateTime.Today.AddDays(1))
                 {
-                    this.presenter.SetError(PathologicEventFailedOn.Date, "At least in of the date is in the future");
+                    this.presenter.SetError(PathologicEventFailedOn.DateInFuture, "At least in of the date is in the future");
                     valid = false;
                 }
             }

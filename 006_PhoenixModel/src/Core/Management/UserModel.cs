@@ -47,7 +47,7 @@ namespace Phoenix.Model.Core.Management
             {
                 // Create, Update and Delete go straight to the repository, with no validation step
                 // in this model.
-                case Phoenix.Presenter.Helpers.Usage.Create:
+                case Phoenix.Presenter.Helpers.Usage.Insert:
                     Insert();
                     break;
                 case Phoenix.Presenter.Helpers.Usage.Update:
@@ -58,7 +58,7 @@ namespace Phoenix.Model.Core.Management
                     break;
                 // None is an expected value that does nothing, unlike an unknown value, which
                 // fails the assertion.
-                case Phoenix.Presenter.Helpers.Usage.None:
+                case Phoenix.Presenter.Helpers.Usage.Display:
                     break;
                 default:
                     // Any enumeration value added later without a case here ends in this failure.

@@ -119,6 +119,11 @@ namespace Phoenix.Presenter.Interfaces.Input
         CityIsNum,
 
         /// <summary>
+        /// If the postal code is not valid.
+        /// </summary>
+        PostalCode,
+
+        /// <summary>
         /// If no specialisation was selected.
         /// </summary>
         NoSpecialisation,

@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -98,7 +99,7 @@ namespace Phoenix.Presenter.Management
         /// </summary>
         public IconValue IconValue
         {
-            get { return IconValue.Chart; }
+            get { return IconValue.Bmi; }
         }
 
         /// <summary>
@@ -256,7 +257,7 @@ namespace Phoenix.Presenter.Management
 
                 // The Remove dialog acts as the confirmation. Cancelling leaves the history
                 // untouched and raises nothing.
-                BmiInput frmInput = new BmiInput { BmiToManage = selectedBmi, Usage = Usage.Remove };
+                BmiInput frmInput = new BmiInput { BmiToManage = selectedBmi, Usage = Usage.Delete };
                 DialogResult dlg = frmInput.ShowDialog();
 
                 if (dlg != DialogResult.OK)
@@ -358,7 +359,7 @@ namespace Phoenix.Presenter.Management
             BMI bmi = lv_Bmi.SelectedItems[0].Tag as BMI;
             Assert.IsNotNull(bmi, "bmi");
 
-            BmiInput frmInput = new BmiInput { BmiToManage = bmi, Usage = Usage.Change };
+            BmiInput frmInput = new BmiInput { BmiToManage = bmi, Usage = Usage.Update };
             DialogResult dlg = frmInput.ShowDialog();
             if (dlg != DialogResult.OK)
                 return;

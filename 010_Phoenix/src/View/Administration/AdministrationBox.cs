@@ -163,43 +163,43 @@ namespace Phoenix.View.Administration
             if (sender == lv_Reputation && lv_Reputation.SelectedItems.Count != 0)
             {
                 // Double-click always means edit, whatever toolbar action was used last.
-                OpenReputationForm(Usage.Updating);
+                OpenReputationForm(Usage.Update);
             }
             if (sender == lv_Doctor && lv_Doctor.SelectedItems.Count != 0)
             {
-                OpenDoctorForm(Usage.Updating);
+                OpenDoctorForm(Usage.Update);
             }
             if (sender == lv_DoctorType && lv_DoctorType.SelectedItems.Count != 0)
             {
-                OpenDoctorTypeForm(Usage.Updating);
+                OpenDoctorTypeForm(Usage.Update);
             }
             if (sender == lv_Drugs && lv_Drugs.SelectedItems.Count != 0)
             {
-                OpenDrugForm(Usage.Updating);
+                OpenDrugForm(Usage.Update);
             }
             if (sender == lv_DrugType && lv_DrugType.SelectedItems.Count != 0)
             {
-                OpenDrugTypeForm(Usage.Updating);
+                OpenDrugTypeForm(Usage.Update);
             }
             if (sender == lv_Insurance && lv_Insurance.SelectedItems.Count != 0)
             {
-                OpenInsuranceForm(Usage.Updating);
+                OpenInsuranceForm(Usage.Update);
             }
             if (sender == lv_Pathology && lv_Pathology.SelectedItems.Count != 0)
             {
-                OpenPathologyForm(Usage.Updating);
+                OpenPathologyForm(Usage.Update);
             }
             if (sender == lv_PathologyType && lv_PathologyType.SelectedItems.Count != 0)
             {
-                OpenPathologyTypeForm(Usage.Updating);
+                OpenPathologyTypeForm(Usage.Update);
             }
             if (sender == lv_Practice && lv_Practice.SelectedItems.Count != 0)
             {
-                OpenPracticeForm(Usage.Updating);
+                OpenPracticeForm(Usage.Update);
             }
             if (sender == lv_RelationType && lv_RelationType.SelectedItems.Count != 0)
             {
-                OpenRelationTypeForm(Usage.Updating);
+                OpenRelationTypeForm(Usage.Update);
             }
         }
 
@@ -221,11 +221,11 @@ namespace Phoenix.View.Administration
             // only the first selected item, so with several items selected the rest are ignored.
             // The entity comes back from the Tag that RefreshDoctor stored, which is why each list
             // item must carry its domain object in Tag.
-            if (lv_Doctor.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_Doctor.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_Doctor.SelectedItems[0].Tag as Doctor;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 // The dialog is not shown at all in this case, so no refresh is requested either.
                 MessageBoxes.Warning("Please select an item");
@@ -248,11 +248,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IDoctorTypeInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_DoctorType.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_DoctorType.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_DoctorType.SelectedItems[0].Tag as DoctorType;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -272,11 +272,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IDrugInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_Drugs.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_Drugs.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_Drugs.SelectedItems[0].Tag as Drug;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -296,11 +296,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IDrugTypeInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_DrugType.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_DrugType.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_DrugType.SelectedItems[0].Tag as DrugType;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -320,11 +320,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IInsuranceInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_Insurance.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_Insurance.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_Insurance.SelectedItems[0].Tag as Insurance;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -344,11 +344,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IPathologyInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_Pathology.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_Pathology.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_Pathology.SelectedItems[0].Tag as Pathology;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -368,11 +368,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IPathologyTypeInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_PathologyType.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_PathologyType.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_PathologyType.SelectedItems[0].Tag as PathologyType;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -392,11 +392,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IPracticeInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_Practice.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_Practice.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_Practice.SelectedItems[0].Tag as Practice;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -416,11 +416,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IRelationTypeInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_RelationType.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_RelationType.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_RelationType.SelectedItems[0].Tag as RelationType;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -440,11 +440,11 @@ namespace Phoenix.View.Administration
                 GuiManager.Get<IReputationInputPresenter>();
             presenter.Usage = usage;
 
-            if (lv_Reputation.SelectedItems.Count > 0 && usage != Usage.Inserting)
+            if (lv_Reputation.SelectedItems.Count > 0 && usage != Usage.Insert)
             {
                 presenter.ItemToManage = lv_Reputation.SelectedItems[0].Tag as Reputation;
             }
-            else if (usage != Usage.Inserting)
+            else if (usage != Usage.Insert)
             {
                 MessageBoxes.Warning("Please select an item");
                 return;
@@ -752,7 +752,7 @@ namespace Phoenix.View.Administration
         /// </summary>
         private void tsb_Add_Click(object sender, EventArgs e)
         {
-            ProcessClick(Usage.Inserting);
+            ProcessClick(Usage.Insert);
         }
 
         /// <summary>
@@ -761,7 +761,7 @@ namespace Phoenix.View.Administration
         /// </summary>
         private void tsb_Delete_Click(object sender, EventArgs e)
         {
-            ProcessClick(Usage.Deleting);
+            ProcessClick(Usage.Delete);
         }
 
         /// <summary>
@@ -769,7 +769,7 @@ namespace Phoenix.View.Administration
         /// </summary>
         private void tsb_Update_Click(object sender, EventArgs e)
         {
-            ProcessClick(Usage.Updating);
+            ProcessClick(Usage.Update);
         }
 
         #endregion Methods 

@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using Phoenix.Translation;
 using Phoenix.Helpers.Winforms.Logging;

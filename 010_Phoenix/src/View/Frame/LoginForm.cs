@@ -11,6 +11,7 @@ using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Helpers.Misc;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.View.Frame
 {
@@ -81,7 +82,7 @@ namespace Phoenix.View.Frame
         private void btn_NewUser_Click(object sender, EventArgs e)
         {
             IUserInputPresenter input = GuiManager.Get<IUserInputPresenter>();
-            input.Usage = Usage.Add;
+            input.Usage = Usage.Insert;
             DialogResult result = GuiManager.ShowDialog(input);
 
             // A cancelled or closed input dialog adds no user.

@@ -25,6 +25,7 @@ namespace Phoenix.View.Frame {
     using System.Linq;
     using System.Windows.Forms;
     using WeifenLuo.WinFormsUI.Docking;
+    using AppContext = Phoenix.Presenter.AppContext;
     public class PhoenixMain : TranslateableForm, IPluginHost {
         private const string SOFTWARE = "nDoctor 2";
         IContainer components;
@@ -803,6 +804,32 @@ namespace Phoenix.View.Frame {
             parent.DropDownItems.Add(submenu);
             return true;
         }
+        /// <summary>
+        /// Removes the top-level menu added under the key; false when there is none.
+        /// </summary>
+        public bool RemoveMenu(string key) {
+            ToolStripItem menu = this.ms_MainMenu.Items[key];
+            if(menu == null) {
+                return false;
+            }
+            this.ms_MainMenu.Items.Remove(menu);
+            return true;
+        }
+        public bool RemoveSideMenu(string key) {
+            return this.sideMenu.RemoveMenu(key);
+        }
+        /// <summary>
+        /// Removes the submenu added under the key in the menu named menuKey; false when either is
+        /// missing.
+        /// </summary>
+        public bool RemoveSubmenu(string menuKey, string submenuKey) {
+            ToolStripMenuItem parent = this.ms_MainMenu.Items[menuKey] as ToolStripMenuItem;
+            if(parent == null || parent.DropDownItems[submenuKey] == null) {
+                return false;
+            }
+            parent.DropDownItems.Remove(parent.DropDownItems[submenuKey]);
+            return true;
+        }
         private bool AlreadyContains(string key) {
             IEnumerable<ToolStripMenuItem> controls = this.ms_MainMenu.Items.Cast<ToolStripMenuItem>()
                 .Where(menuItem => menuItem.Name == key);
@@ -830,7 +857,7 @@ namespace Phoenix.View.Frame {
         private void DEBUG_Adddoctor(object sender, EventArgs e) {
             var presenter = GuiManager.Get<IDoctorInputPresenter>();
             // CREATION_MODE makes the input presenter build a new doctor rather than edit one.
-            presenter.Usage = Usage.CREATION_MODE;
+            presenter.Usage = Usage.Insert;
             GuiManager.ShowDialog(presenter);
             // Dialogs that create data shown in the side menu refresh it afterwards. Drug,
             // pathology, macro and keyword dialogs do not.
@@ -864,7 +891,7 @@ namespace Phoenix.View.Frame {
         }
         private void DEBUG_AddFamilyLinkType(object sender, EventArgs e) {
             var presenter = GuiManager.Get<IRelationTypeInputPresenter>();
-            presenter.Usage = Usage.CREATION_MODE;
+            presenter.Usage = Usage.Insert;
             GuiManager.ShowDialog(presenter);
             this.sideMenu.RefreshGui();
         }
@@ -958,10 +985,10 @@ namespace Phoenix.View.Frame {
             return subitem is ToolStripMenuItem;
         }
         private void MGMT_OpenCurrentDir(object sender, EventArgs e) {
-            this.GuiManager.OpenCurrentDirectory();
+            GuiManager.OpenCurrentDirectory();
         }
         private void MGMT_OpenLogDir(object sender, EventArgs e) {
-            this.GuiManager.OpenLogDirectory();
+            GuiManager.OpenLogDirectory();
         }
         private void NotYetImplemented() {
             MessageBoxes.Information("This feature is not yet implemented!");
@@ -1195,7 +1222,7 @@ namespace Phoenix.View.Frame {
             var presenter = GuiManager.Get<IUserInputPresenter>();
             // UPDATE_MODE with the logged-in user edits the current account instead of creating
             // one.
-            presenter.Usage = Usage.UPDATE_MODE;
+            presenter.Usage = Usage.Update;
             presenter.ItemToManage = AppContext.CurrentUser;
             GuiManager.ShowDialog(presenter);
         }

@@ -17,6 +17,7 @@ using Phoenix.Contracts;
 using Phoenix.Helpers.Misc;
 using Phoenix.Translation;
 using Phoenix.Helpers.Extensions;
+using AppContext = Phoenix.Presenter.AppContext;
 namespace Phoenix.View.Frame
 {
     public partial class SideMenu : TranslateableForm
@@ -67,6 +68,20 @@ namespace Phoenix.View.Frame
             control.Dock = DockStyle.Fill;
             page.Controls.Add(control);
             nav_SideMenu.NavigationPages.Add(page);
+        }
+
+        /// <summary>
+        /// Removes the page added under the key by AddMenu; false when there is none.
+        /// </summary>
+        public bool RemoveMenu(string key)
+        {
+            NavigationPanePage page = nav_SideMenu.NavigationPages.FirstOrDefault(p => p.Key == key);
+            if (page == null)
+            {
+                return false;
+            }
+            nav_SideMenu.NavigationPages.Remove(page);
+            return true;
         }
 
         /// <summary>

@@ -2,15 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 using Phoenix.Helpers.Winforms;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Presenter;
 using Phoenix.Translation;
 using Phoenix.View.Configuration;
 using Phoenix.View.Properties;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.View.Helpers {
     public class NextMeetingsPdf : LogObject {
@@ -41,7 +42,7 @@ namespace Phoenix.View.Helpers {
             Meetings = Patient.Meetings.Where(meeting => meeting.StartDate > DateTime.Today.AddDays(1)).ToList();
 
             Document doc = Create();
-            PdfDocumentRenderer renderer = new PdfDocumentRenderer(true, PdfSharp.Pdf.PdfFontEmbedding.Default);
+            PdfDocumentRenderer renderer = new PdfDocumentRenderer(true);
             renderer.Document = doc;
             renderer.RenderDocument();
             renderer.Save(FilePath);

@@ -136,21 +136,21 @@ namespace Phoenix.View.Helpers
 
             switch (usage)
             {
-                case Usage.INSERTION:
+                case Usage.Insert:
                     value = "inserted";
                     break;
 
-                case Usage.MODIFICATION:
+                case Usage.Update:
                     value = "updated";
                     break;
 
-                case Usage.DELETION:
+                case Usage.Delete:
                     value = "deleted";
                     break;
             }
 
             // The finished sentence, not the template, goes to the translator, so each usage is a
-            // separate text to translate. Example: Usage.DELETION gives "The item is correctly
+            // separate text to translate. Example: Usage.Delete gives "The item is correctly
             // deleted".
             Information = string.Format(Information, value);
 
@@ -169,15 +169,15 @@ namespace Phoenix.View.Helpers
 
             switch (usage)
             {
-                case Usage.INSERTION:
+                case Usage.Insert:
                     value = "inserted";
                     break;
 
-                case Usage.MODIFICATION:
+                case Usage.Update:
                     value = "updated";
                     break;
 
-                case Usage.DELETION:
+                case Usage.Delete:
                     value = "deleted";
                     break;
             }

@@ -4,12 +4,14 @@ using Phoenix.View.Configuration;
 using Phoenix.View.Properties;
 using Phoenix.Translation;
 using log4net;
-using PdfSharp.Pdf;
+using PdfSharpCore.Pdf;
 using Phoenix.Model.Bll.Domain;
-using MigraDoc.Rendering;
+using MigraDocCore.Rendering;
 using Phoenix.Helpers.Winforms;
 using System.Diagnostics;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel;
+using AppContext = Phoenix.Presenter.AppContext;
+using MigraDocCore.DocumentObjectModel.Tables;
 
 namespace Phoenix.View.Helpers
 {
@@ -47,7 +49,7 @@ namespace Phoenix.View.Helpers
             Prescription = prescription;
             Patient = patient;
             Document document = Create();
-            PdfDocumentRenderer renderer = new PdfDocumentRenderer( true, PdfFontEmbedding.Default );
+            PdfDocumentRenderer renderer = new PdfDocumentRenderer( true );
             renderer.Document = document;
             renderer.RenderDocument();
             // Saving overwrites the same configured path each time, so opening a second
@@ -173,16 +175,16 @@ namespace Phoenix.View.Helpers
 
         private void FillDrugs( Document document )
         {
-            MigraDoc.DocumentObjectModel.Tables.Table table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.75;
 
             // Two columns, 2 cm for the name and 6 cm for the type, 8 cm wide in total.
-            MigraDoc.DocumentObjectModel.Tables.Column column = table.AddColumn( Unit.FromCentimeter( 2 ) );
+            MigraDocCore.DocumentObjectModel.Tables.Column column = table.AddColumn( Unit.FromCentimeter( 2 ) );
             column.Format.Alignment = ParagraphAlignment.Center;
             
             table.AddColumn( Unit.FromCentimeter( 6 ) );
 
-            MigraDoc.DocumentObjectModel.Tables.Row row = table.AddRow();
+            MigraDocCore.DocumentObjectModel.Tables.Row row = table.AddRow();
             row.Shading.Color = Colors.LightGray;
                        
             row.Cells[ 0 ].AddParagraph( Translator.Translate( "Name" ) );
@@ -210,10 +212,10 @@ namespace Phoenix.View.Helpers
         /// Ini values are millimetres; double.Parse uses the current culture, so the decimal
         /// separator has to match it.
         /// </summary>
-        private MigraDoc.DocumentObjectModel.Unit Get( string key )
+        private MigraDocCore.DocumentObjectModel.Unit Get( string key )
         {
             double number = double.Parse( nini.Get( key ) );
-            return new MigraDoc.DocumentObjectModel.Unit( number, UnitType.Millimeter );
+            return new MigraDocCore.DocumentObjectModel.Unit( number, UnitType.Millimeter );
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -73,7 +74,7 @@ namespace Phoenix.View.Input
 
                 switch (value)
                 {
-                    case Usage.Add:
+                    case Usage.Insert:
                         btn_Add.Text = Translator.Translate("Add");
                         break;
                     case Usage.Update:
@@ -121,7 +122,7 @@ namespace Phoenix.View.Input
             InitializeComponent();
 
             // defaults
-            this.Usage = Usage.Add;
+            this.Usage = Usage.Insert;
 
             // translation
             Text1 = Translator.Translate("Title:");
@@ -243,7 +244,7 @@ namespace Phoenix.View.Input
         {
             switch (this.Usage)
             {
-                case Usage.Add:
+                case Usage.Insert:
                     if (this.ValidateData() == true)
                     {
                         this.Insert(this.Item);
@@ -330,7 +331,7 @@ namespace Phoenix.View.Input
         {
             switch (fail)
             {
-                case PathologyTypeFailedOn.Title:
+                case PathologyTypeFailedOn.NoName:
                     base.SetError(BasicInput.On.Value1, message);
                     break;
                 // A referenced item is reported with a message box, not a field mark.

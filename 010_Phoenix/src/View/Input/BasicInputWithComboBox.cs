@@ -1,5 +1,6 @@
 namespace Phoenix.View.Input
 {
+    using Phoenix.Helpers.Winforms;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
@@ -33,7 +34,7 @@ namespace Phoenix.View.Input
             this.InitializeComponent();
             // Default usage is Add; set Usage afterwards to switch the button text and read-only
             // state.
-            this.Usage = Usage.Add;
+            this.Usage = Usage.Insert;
             this.Text1 = Translator.Translate("Title:");
             this.Text2 = Translator.Translate("Remark");
             this.Text3 = Translator.Translate("Type:");
@@ -119,7 +120,7 @@ namespace Phoenix.View.Input
             {
                 this.usage = value;
                 switch (value) {
-                    case Usage.Add:
+                    case Usage.Insert:
                         this.btn_Add.Text = Translator.Translate("Add");
                         break;
                     case Usage.Update:
@@ -275,7 +276,7 @@ namespace Phoenix.View.Input
         private void BasicManagerWithComboBox_Load(object sender, EventArgs e)
         {
             this.tb_Value1.Select();
-            if (this.Usage == Usage.Add) 
+            if (this.Usage == Usage.Insert) 
             {
                 this.FormLoading();
             }
@@ -290,7 +291,7 @@ namespace Phoenix.View.Input
         {
             switch (this.Usage) 
             {
-                case Usage.Add:
+                case Usage.Insert:
                     if (this.ValidateData()) {
                         this.Insert(this.Item);
                         // DialogResult is set before Close so ShowDialog returns OK.

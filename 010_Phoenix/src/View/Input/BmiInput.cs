@@ -1,5 +1,6 @@
 #region using...
 
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Windows.Forms;
 using Phoenix.Contracts;
@@ -109,14 +110,14 @@ namespace Phoenix.View.Input
                 case BmiFailedOn.InsertDate:
                     failedControl = dtp_InsertDate;
                     break;
-                case BmiFailedOn.Weight:
+                case BmiFailedOn.TooSmallWeight:
                 // A failure on the limit is marked on the same field as an ordinary weight
                 // failure.
-                case BmiFailedOn.MaximalWeight:
+                case BmiFailedOn.TooBigWeight:
                     failedControl = nud_Weight;
                     break;
-                case BmiFailedOn.Height:
-                case BmiFailedOn.MaximalHeight:
+                case BmiFailedOn.TooSmallHeight:
+                case BmiFailedOn.TooBigHeight:
                     failedControl = nud_Height;
                     break;
                 default:

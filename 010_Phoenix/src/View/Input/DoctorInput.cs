@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -66,7 +67,7 @@ namespace Phoenix.View.Input
             // btn_OK, btn_Cancel and the panel controls.
             this.InitializeComponent();
 
-            this.Usage = Usage.View;
+            this.Usage = Usage.Display;
 
             // The form is AutoSize, so a 1x1 request lets the layout grow it to just fit the
             // visible controls instead of the designer size.
@@ -134,7 +135,7 @@ namespace Phoenix.View.Input
         {
             // Only View and Delete are read-only; in these modes empty fields are hidden by
             // BindData.
-            get { return this.Usage == Usage.View || this.Usage == Usage.Delete; }
+            get { return this.Usage == Usage.Display || this.Usage == Usage.Delete; }
         }
 
         /// <summary>
@@ -174,7 +175,7 @@ namespace Phoenix.View.Input
 
                 switch (this.usage)
                 {
-                    case Usage.View:
+                    case Usage.Display:
                         this.btn_OK.Visible = false;
                         this.EnableControls(false);
 
@@ -244,37 +245,37 @@ namespace Phoenix.View.Input
             Control control = new Control();
             switch (failed)
             {
-                case DoctorFailOn.LastName:
+                case DoctorFailOn.LastNameIsEmpty:
                     control = this.ttb_LastName;
                     break;
-                case DoctorFailOn.LastNameLength:
+                case DoctorFailOn.LastNameIsNum:
                     control = this.ttb_LastName;
                     break;
-                case DoctorFailOn.FirstName:
+                case DoctorFailOn.FirstNameIsEmpty:
                     control = this.ttb_FirstName;
                     break;
-                case DoctorFailOn.FirstNameLength:
+                case DoctorFailOn.FirstNameIsNum:
                     control = this.ttb_FirstName;
                     break;
-                case DoctorFailOn.Mail:
+                case DoctorFailOn.EmailIsNotValid:
                     control = this.ttb_Mail;
                     break;
                 case DoctorFailOn.PostalCode:
                     control = this.ttb_PostalCode;
                     break;
-                case DoctorFailOn.Phone:
+                case DoctorFailOn.ProMobileIsNotValid:
                     control = this.ttb_Mobile;
                     break;
-                case DoctorFailOn.Street:
+                case DoctorFailOn.StreetIsNum:
                     control = this.ttb_Street;
                     break;
-                case DoctorFailOn.City:
+                case DoctorFailOn.CityIsNum:
                     control = this.ttb_City;
                     break;
-                case DoctorFailOn.Specialisation:
+                case DoctorFailOn.NoSpecialisation:
                     control = this.tcb_Specialisation;
                     break;
-                case DoctorFailOn.UniqueAttribute:
+                case DoctorFailOn.Referenced:
                     PredifinedMsgBoxes.WarnOnReferencedItem();
                     break;
                 default:
@@ -440,7 +441,7 @@ namespace Phoenix.View.Input
         {
             switch (this.Usage)
             {
-                case Usage.View:
+                case Usage.Display:
                     this.Close();
                     break;
                 case Usage.Insert:

@@ -5,7 +5,7 @@ using Phoenix.Model.Bll.Domain;
 using Phoenix.Contracts;
 using Phoenix.Model.Management;
 using Phoenix.View.Helpers;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel;
 using Phoenix.Translation;
 
 namespace Phoenix.View.Input
@@ -29,23 +29,26 @@ namespace Phoenix.View.Input
             }
 
             /// <summary>
-            /// Only Value1 marks a field. Usage shows the referenced-item warning box instead.
-            /// Value2 and any unlisted value go to Assert.FailsOnEnumeration without marking a
-            /// field.
+            /// Title marks Value1 and RemarkIsNumber marks Value2. Referenced shows the
+            /// referenced-item warning box instead. Any unlisted value goes to
+            /// Assert.FailsOnEnumeration without marking a field.
             /// </summary>
             public void SetError(DoctorTypeFailOn fail, string message)
             {
                 switch (fail)
                 {
-                    case DoctorTypeFailOn.Value1:
+                    case DoctorTypeFailOn.Title:
                         base.SetError(On.Value1, message);
                         break;
 
-                    case DoctorTypeFailOn.Usage:
+                    case DoctorTypeFailOn.Referenced:
                         PredifinedMsgBoxes.WarnOnReferencedItem();
                         break;
 
-                    case DoctorTypeFailOn.Value2:
+                    case DoctorTypeFailOn.RemarkIsNumber:
+                        base.SetError(On.Value2, message);
+                        break;
+
                     default:
                         Assert.FailsOnEnumeration(fail);
                         break;

@@ -82,10 +82,10 @@ namespace Phoenix.View.Input
         public void SetError(DrugFailedOn fail, string message)
         {
             switch (fail) {
-                case DrugFailedOn.Name:
+                case DrugFailedOn.NoName:
                     this.SetError(On.Value1, message);
                     break;
-                case DrugFailedOn.Level:
+                case DrugFailedOn.NoType:
                     this.SetError(On.Value3, message);
                     break;
                 // Shown as a message box rather than beside a field, since no control is at fault.

@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Linq;
 using Phoenix.Helpers.Misc;
@@ -300,7 +301,7 @@ namespace Phoenix.View.Input {
 		}
 
 		public bool ReadOnly {
-			get { return Usage == Usage.Get || Usage == Usage.Delete; }
+			get { return Usage == Usage.Display || Usage == Usage.Delete; }
 		}
 
 		private Usage usage;
@@ -310,7 +311,7 @@ namespace Phoenix.View.Input {
 			set {
 				usage = value;
 				switch (value) {
-					case Usage.Get:
+					case Usage.Display:
 						btn_OK.Text = Translator.Translate("OK");
 						Editable = false;
 						break;
@@ -378,7 +379,7 @@ namespace Phoenix.View.Input {
 			var control = new Control();
 
 			switch (fail) {
-				case InsuranceFailedOn.Title:
+				case InsuranceFailedOn.EmptyTitle:
 					control = ttb_Name;
 					break;
 
@@ -470,7 +471,7 @@ namespace Phoenix.View.Input {
 
 		private void btn_OK_Click(object sender, EventArgs e) {
 			switch (Usage) {
-				case Usage.Get:
+				case Usage.Display:
 					Close();
 					break;
 

@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -31,7 +32,7 @@ namespace Phoenix.View.Input
         /// <summary>
         /// Overwritten in the constructor with Usage.Insert, which is the real starting state.
         /// </summary>
-        private Usage usage = Usage.Add;
+        private Usage usage = Usage.Insert;
 
         #endregion
 
@@ -123,12 +124,12 @@ namespace Phoenix.View.Input
 
                 switch (usage)
                 {
-                    case Usage.Insert:
+                    case Usage.Display:
                         btn_Apply.Text = Translator.Translate("Apply");
                         btn_Apply.Enabled = false;
                         EnableGui(false);
                         break;
-                    case Usage.Add:
+                    case Usage.Insert:
                         btn_Apply.Text = Translator.Translate("Insert");
                         btn_Apply.Enabled = true;
                         EnableGui(true);
@@ -172,10 +173,10 @@ namespace Phoenix.View.Input
 
             switch (failure)
             {
-                case MacroFailedOn.Title:
+                case MacroFailedOn.EmptyTitle:
                     control = tb_Title;
                     break;
-                case MacroFailedOn.Text:
+                case MacroFailedOn.EmptyText:
                     control = tb_Text;
                     break;
                 default:
@@ -238,13 +239,13 @@ namespace Phoenix.View.Input
             {
                 switch (Usage)
                 {
-                    case Usage.Insert:
+                    case Usage.Display:
                         // nothing to do...
                         break;
                     // The form only validates and raises the event; saving is left to the
                     // subscribers. The fields are cleared only after validation succeeds, so bad
                     // input stays visible next to its error.
-                    case Usage.Add:
+                    case Usage.Insert:
                         if (presenter.ValidateData())
                         {
                             Inserted.Raise(this);
@@ -320,7 +321,7 @@ namespace Phoenix.View.Input
             {
                 ClearData();
 
-                Usage = Usage.Add;
+                Usage = Usage.Insert;
             }
             else if (sender == tsmi_Delete)
             {

@@ -45,7 +45,7 @@ namespace Phoenix.View.Input
             var conflictingItem = new Control();
             switch (failure)
             {
-                case MedicalCardTypeFailedOn.Value1:
+                case MedicalCardTypeFailedOn.EmptyTitle:
                     conflictingItem = tb_Value1;
                     break;
                 default:

@@ -9,6 +9,7 @@ using Phoenix.Presenter;
 using Phoenix.Helpers.Sys;
 using Phoenix.Model.Management;
 using Phoenix.View.Helpers;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.View.Input
 {
@@ -71,14 +72,14 @@ namespace Phoenix.View.Input
             PathologyFailedOn f = fail;
             switch (f)
             {
-                case PathologyFailedOn.Value1:
+                case PathologyFailedOn.NoName:
                     base.SetError(On.Value1, message);
                     break;
-                case PathologyFailedOn.Value2:
+                case PathologyFailedOn.NoType:
                     base.SetError(On.Value3, message);
                     break;
                 // A failed deletion shows a message box instead of marking a field.
-                case PathologyFailedOn.Deletion:
+                case PathologyFailedOn.Referenced:
                     PredifinedMsgBoxes.WarnOnReferencedItem();
                     break;
                 // Each new PathologyFailedOn member needs its own case here, or it ends up in this

@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -85,7 +86,7 @@ namespace Phoenix.View.Input
 
                 switch (value)
                 {
-                    case Usage.Detail: btn_OK.Text = "OK".Translate();
+                    case Usage.Display: btn_OK.Text = "OK".Translate();
                                        // Detail and Delete disable every titled field, so the
                                        // record is shown read-only.
                                        Editable = false;
@@ -137,10 +138,10 @@ namespace Phoenix.View.Input
             Control e = new Control();
             switch (fail)
             {
-                case PracticeFailedOn.Name: e = ttb_Name;
+                case PracticeFailedOn.EmptyTitle: e = ttb_Name;
                     break;
                 // A referenced item raises a warning box instead of marking a field.
-                case PracticeFailedOn.InsertReferenced: PredifinedMsgBoxes.WarnOnReferencedItem();
+                case PracticeFailedOn.Referenced: PredifinedMsgBoxes.WarnOnReferencedItem();
                     break;
                 default: fail.FailsOnEnumeration();
                     break;
@@ -234,7 +235,7 @@ namespace Phoenix.View.Input
         {
             switch (Usage)
             {
-                case Usage.Detail: Close();
+                case Usage.Display: Close();
                     break;
                 // DialogResult is set after the event is raised, so handlers run before the caller
                 // sees OK.

@@ -1,5 +1,6 @@
 #region Using directives
 
+using Phoenix.Helpers.Winforms;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -110,7 +111,7 @@ namespace Phoenix.View.Input
         {
             // Read and Delete show the item without letting it be edited, so BindData hides remark
             // boxes that are empty in these modes.
-            get { return Usage == Usage.Read || Usage == Usage.Delete; }
+            get { return Usage == Usage.Display || Usage == Usage.Delete; }
         }
 
         /// <summary>
@@ -128,11 +129,11 @@ namespace Phoenix.View.Input
 
                 switch (value)
                 {
-                    case Usage.Read:
+                    case Usage.Display:
                         btn_OK.Text = "OK".Translate();
                         Editable = false;
                         break;
-                    case Usage.Create:
+                    case Usage.Insert:
                         // Create replaces the item with a fresh RelationType, and through the
                         // ItemToManage setter this rebinds every control.
                         ItemToManage = new RelationType();
@@ -184,18 +185,18 @@ namespace Phoenix.View.Input
         public void SetError(RelationTypeFailedOn failure, string message)
         {
             // A throwaway control is the fallback, so the shrink and SetError below still run when
-            // ReferencedItem picks no field.
+            // Referenced picks no field.
             Control ctrl = new Control();
 
             switch (failure)
             {
-                case RelationTypeFailedOn.UpperSide:
+                case RelationTypeFailedOn.EmptyName:
                     ctrl = ttb_UpperRelation;
                     break;
-                case RelationTypeFailedOn.LowerSide:
+                case RelationTypeFailedOn.UpsideDownEmptyName:
                     ctrl = ttb_LowerSideRelation;
                     break;
-                case RelationTypeFailedOn.ReferencedItem:
+                case RelationTypeFailedOn.Referenced:
                     PredifinedMsgBoxes.WarnOnReferencedItem();
                     break;
                 default:
@@ -205,7 +206,7 @@ namespace Phoenix.View.Input
 
             //Make the error icon visible
             ctrl.Width -= 20;
-            // With ReferencedItem the error is set on the throwaway control, so no visible field
+            // With Referenced the error is set on the throwaway control, so no visible field
             // is marked; only the warning box is shown.
             ep_Error.SetError(ctrl, message);
         }
@@ -285,10 +286,10 @@ namespace Phoenix.View.Input
         {
             switch (Usage)
             {
-                case Usage.Read:
+                case Usage.Display:
                     Close();
                     break;
-                case Usage.Create:
+                case Usage.Insert:
                     // The Inserted, Updated and Deleted events fire, and the dialog closes, only
                     // when the presenter accepts the data; otherwise the dialog stays open.
                     if (presenter.ValidateData())

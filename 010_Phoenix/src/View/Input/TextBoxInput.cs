@@ -1,7 +1,7 @@
 using System;
 using Phoenix.Helpers.Misc;
 using Phoenix.Translation;
-using TranslateableForm=Phoenix.Helpers.Winforms.Forms.TranslateableForm;
+using TranslateableForm=Phoenix.Helpers.Winforms.TranslateableForm;
 
 namespace Phoenix.View.Input
 {

@@ -1,5 +1,6 @@
 namespace Phoenix.View.Input
 {
+	using Phoenix.Helpers.Winforms;
 	using Model.Bll.Domain;
 	using Phoenix.Presenter.Exceptions;
 	using Phoenix.Presenter.Helpers;
@@ -52,7 +53,7 @@ namespace Phoenix.View.Input
 			get { 
 				// Delete counts as read-only because the record is shown only for confirmation,
 				// not for editing.
-				return this.Usage == Usage.Read || this.Usage == Usage.Delete;
+				return this.Usage == Usage.Display || this.Usage == Usage.Delete;
 			}
 		}
 		#endregion
@@ -63,7 +64,7 @@ namespace Phoenix.View.Input
 			set { 
 				this.usage = value;
 				switch(usage){
-					case Usage.Read:
+					case Usage.Display:
 						this.btn_OK.Visible = false;
 						this.EnableControls(false);
 						this.btn_Cancel.Text = Translator.Translate("Close");

@@ -1,5 +1,6 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Interfaces;
     using Phoenix.Model.Bll.Domain;
 
     /// <summary>

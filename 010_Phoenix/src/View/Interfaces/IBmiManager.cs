@@ -1,5 +1,6 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Interfaces;
     using Phoenix.Helpers.Misc;
     using Phoenix.Model.Bll.Domain;
     using System;
@@ -10,6 +11,7 @@ namespace Phoenix.View.Interfaces
     public interface IBmiManager : IManager, IClosableBox
     {
         event EventHandler<EventArgs<BMI>> DeletingBMI;
+        event EventHandler Refreshed;
         Patient Patient { get; set; }
     }
 }

@@ -1,5 +1,7 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Interfaces.Input;
+    using Phoenix.Presenter.Interfaces;
     using Phoenix.Model.Bll.Domain;
 using Phoenix.Helpers.Misc;
 

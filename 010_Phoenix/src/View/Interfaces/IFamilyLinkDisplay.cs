@@ -2,7 +2,7 @@ namespace Phoenix.View.Interfaces
 {
     using Phoenix.Helpers.Misc;
     using Phoenix.Model.Bll.Domain;
-    using Phoenix.View.Helpers;
+    using Phoenix.Presenter.Helpers;
     using System;
 
     /// <summary>

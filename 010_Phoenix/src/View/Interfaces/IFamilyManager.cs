@@ -1,5 +1,6 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Interfaces;
     using Phoenix.Helpers.Misc;
     using Phoenix.Model.Bll.Domain;
     using System.Collections.Generic;
@@ -17,6 +18,7 @@ namespace Phoenix.View.Interfaces
         event EventHandler<EventArgs<Relation>> RelationDeleted;
         event EventHandler<EventArgs<Relation>> RelationInserted;
         event EventHandler<EventArgs<Relation>> RelationUpdated;
+        event EventHandler Refreshed;
 
         Patient Patient { get; set; }
         /// <summary>

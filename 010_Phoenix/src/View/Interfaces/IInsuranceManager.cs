@@ -1,5 +1,8 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Helpers;
+    using Phoenix.Presenter.Interfaces.Input;
+    using Phoenix.Presenter.Interfaces;
     using Phoenix.Helpers.Misc;
     using Phoenix.Model.Bll.Domain;
     using Phoenix.View.Helpers;

@@ -1,5 +1,6 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Interfaces.Input;
     using Phoenix.Model.Bll.Domain;
     using System.Collections.Generic;
     using System;

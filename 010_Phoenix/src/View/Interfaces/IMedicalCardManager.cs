@@ -1,5 +1,6 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Interfaces;
     using Phoenix.Model.Bll.Domain;
     using System.Collections.Generic;
     using System;
@@ -15,6 +16,7 @@ namespace Phoenix.View.Interfaces
         event EventHandler Added;
         event EventHandler Deleted;
         event EventHandler Updated;
+        event EventHandler Refreshed;
 
         /// <summary>
         /// Gets or sets the MedicalCard to manage.

@@ -1,5 +1,6 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Interfaces;
     using Phoenix.Model.Bll.Domain;
     using System.Collections.Generic;
     
@@ -16,6 +17,7 @@ namespace Phoenix.View.Interfaces
         /// Read-only: the manager decides for itself whether it should be shown.
         /// </summary>
         bool ToBeDisplayed { get; }
+        event System.EventHandler Refreshed;
         void UpdateData();
         void ClearError();
         void Invalidate(PatientFailedOn failed, string errorMessage);

@@ -1,5 +1,7 @@
 namespace Phoenix.View.Interfaces
 {
+    using Phoenix.Presenter.Interfaces.Input;
+    using Phoenix.Presenter.Helpers;
     using Phoenix.Helpers.Misc;
     using Phoenix.Model.Bll.Domain;
     using Phoenix.View.Helpers;

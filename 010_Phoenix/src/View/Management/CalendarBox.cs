@@ -15,6 +15,7 @@ using Phoenix.Helpers.Winforms;
 using Phoenix.Presenter.Search ;
 using Phoenix.Presenter;
 using Phoenix.Translation;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.View.Management
 {

@@ -13,6 +13,7 @@ using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Presenter.Interfaces.Manager;
 using Phoenix.Translation;
 using Phoenix.Contracts;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.View.Management
 {
@@ -157,11 +158,11 @@ namespace Phoenix.View.Management
         {
             switch (failure)
             {
-                case FamilyFailedOn.Saving:
+                case FamilyFailedOn.RecursiveRelation:
                     MessageBoxes.Exclamation(errorMessage);
                     break;
                 default:
-                    // Any failure kind other than Saving is reported through
+                    // Any failure kind other than RecursiveRelation is reported through
                     // Assert.FailsOnEnumeration.
                     Assert.FailsOnEnumeration(failure);
                     break;

@@ -1,3 +1,4 @@
+using Phoenix.Helpers.Winforms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -231,7 +232,7 @@ namespace Phoenix.View.Management
 
         public IconValue IconValue
         {
-            get { return IconValue.Icon_8; }
+            get { return IconValue.MedicalCard; }
         }
 
         /// <summary>
@@ -320,7 +321,7 @@ namespace Phoenix.View.Management
         }
 
         /// <summary>
-        /// Only Title failures map to a control. For any other value the assertion fires, and the
+        /// Only EmptyTitle failures map to a control. For any other value the assertion fires, and the
         /// error goes to a new Control that is never placed on the form.
         /// </summary>
         public void Invalidate(MedicalCardTypeFailedOn failure, string errorMessage)
@@ -329,7 +330,7 @@ namespace Phoenix.View.Management
 
             switch (failure)
             {
-                case MedicalCardTypeFailedOn.Title:
+                case MedicalCardTypeFailedOn.EmptyTitle:
                     control = this.tb_Title;
                     break;
 

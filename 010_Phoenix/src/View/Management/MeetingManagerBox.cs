@@ -175,7 +175,7 @@ namespace Phoenix.View.Management
 		/// </summary>
 		public IconValue IconValue
 		{
-			get { return IconValue.Meetings; }
+			get { return IconValue.Meeting; }
 		}
 
 		#endregion

@@ -133,14 +133,14 @@ namespace Phoenix.View.Management
 			Control control = new Control();
 			switch( failure )
 			{
-				case PathologicEventFailedOn.Pathology:
+				case PathologicEventFailedOn.WithoutPathology:
 					control = cb_Pathology;
 					break;
-				case PathologicEventFailedOn.PathologyType:
+				case PathologicEventFailedOn.WithoutPathologyType:
 					control = cb_PathologyType;
 					break;
-				case PathologicEventFailedOn.TimeSpanEqualOrBelowZero:
-				case PathologicEventFailedOn.TimeSpanInvalid:
+				case PathologicEventFailedOn.EndDateBeforeStartDate:
+				case PathologicEventFailedOn.DateInFuture:
 					control = lbl_TimeSpan;
 					break;
 				default:

@@ -16,6 +16,7 @@ namespace Phoenix.View.Management
     using Phoenix.Contracts;
     using Phoenix.Presenter.Interfaces.Manager;
     using Phoenix.Model.Bll.Domain;
+    using AppContext = Phoenix.Presenter.AppContext;
 
     public partial class PathologiesHistoryManagerBox : TranslateableForm, IPathologiesHistoryPresenter
     {
@@ -97,7 +98,7 @@ namespace Phoenix.View.Management
         {
             get
             {
-                return IconValue.PathologiesHistory;
+                return IconValue.Pathology;
             }
         }
 

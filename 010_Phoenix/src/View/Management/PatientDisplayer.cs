@@ -10,6 +10,7 @@ using Phoenix.Contracts;
 using Phoenix.Helpers.Misc;
 using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Presenter.Interfaces.Interfaces;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.View.Management
 {
@@ -71,7 +72,7 @@ namespace Phoenix.View.Management
         {
             get
             {
-                return IconValue.Administration;
+                return IconValue.Patient;
             }
         }
 

@@ -6,7 +6,7 @@ using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Core.Management;
 using Phoenix.Presenter.Interfaces.Manager;
 using Phoenix.Translation;
-using TranslateableForm=Phoenix.Helpers.Winforms.Forms.TranslateableForm;
+using TranslateableForm=Phoenix.Helpers.Winforms.TranslateableForm;
 
 namespace Phoenix.View.Management
 {

@@ -42,7 +42,7 @@ namespace Phoenix.View.Management
 
         public IconValue IconValue
         {
-            get { return IconValue.Backup; }
+            get { return IconValue.Prescription; }
         }
 
         /// <summary>

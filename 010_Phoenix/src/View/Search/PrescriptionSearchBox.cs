@@ -100,7 +100,7 @@ namespace Phoenix.View.Search
                 this.Criterion = prescriptionCriterion;
                 // The empty Prescription is only an event payload. The search parameters travel in
                 // Criterion, so it must be assigned before this event is raised.
-                Searching.Raise(this, new Helpers.Misc.EventArgs<Prescription>(new Prescription()));
+                Searching.Raise(this, new EventArgs<Prescription>(new Prescription()));
             }
             catch (Exception exception)
             {
@@ -115,7 +115,7 @@ namespace Phoenix.View.Search
             try
             {
                 // Subscribers get null when the selected item is not a Prescription.
-                ItemSelected.Raise(this, new Helpers.Misc.EventArgs<Prescription>(SelectedItem as Prescription));
+                ItemSelected.Raise(this, new EventArgs<Prescription>(SelectedItem as Prescription));
             }
             catch (Exception ex)
             {
@@ -125,8 +125,8 @@ namespace Phoenix.View.Search
 
         #region IPrescriptionSearcher Members
 
-        public  event EventHandler<Helpers.Misc.EventArgs<Prescription>> ItemSelected;
-        public  event EventHandler<Helpers.Misc.EventArgs<Prescription>> Searching;
+        public  event EventHandler<EventArgs<Prescription>> ItemSelected;
+        public  event EventHandler<EventArgs<Prescription>> Searching;
 
         #endregion
     }

@@ -48,7 +48,7 @@ namespace Phoenix.Presenter.Management
             // Every check runs, even after a failure, so all problems are reported at once.
             if(presenter.ItemToManage.Specialisation==null)
             {
-                presenter.SetError(DoctorFailOn.Specialisation,
+                presenter.SetError(DoctorFailOn.NoSpecialisation,
                     Translator.Translate("A doctor should have a specialisation!"));
                 valid = false;
             }
@@ -56,13 +56,13 @@ namespace Phoenix.Presenter.Management
             // extension is called on them directly.
             if (presenter.ItemToManage.Address.City.IsNumeric())
             {
-                presenter.SetError(DoctorFailOn.CityError,
+                presenter.SetError(DoctorFailOn.CityIsNum,
                     Translator.Translate("The city's name couldn't be a number!"));
                 valid = false;
             }
             if (presenter.ItemToManage.Address.Street.IsNumeric())
             {
-                presenter.SetError(DoctorFailOn.StreetError,
+                presenter.SetError(DoctorFailOn.StreetIsNum,
                     Translator.Translate("The street's name couldn't be a number!"));
                 valid = false;
             }
@@ -71,30 +71,30 @@ namespace Phoenix.Presenter.Management
             // its own error.
             if (string.IsNullOrEmpty(presenter.ItemToManage.FirstName))
             {
-                presenter.SetError(DoctorFailOn.FirstNameEmptyError,
+                presenter.SetError(DoctorFailOn.FirstNameIsEmpty,
                     Translator.Translate("The first name couldn't be a empty!"));
                 valid = false;
             }
 
             if (presenter.ItemToManage.FirstName.IsNumeric())
             {
-                presenter.SetError(DoctorFailOn.FirstNameNumericError,
+                presenter.SetError(DoctorFailOn.FirstNameIsNum,
                     Translator.Translate("The first name couldn't be a number!"));
                 valid = false;
             }
 
             if (string.IsNullOrEmpty(presenter.ItemToManage.LastName))
             {
-                presenter.SetError(DoctorFailOn.LastNameEmptyError,
+                presenter.SetError(DoctorFailOn.LastNameIsEmpty,
                     Translator.Translate("The last name couldn't be empty!"));
                 valid = false;
             }
 
-            // This reuses the LastNameEmptyError key, so a numeric last name shows under the
+            // This reuses the LastNameIsEmpty key, so a numeric last name shows under the
             // empty-name error.
             if (presenter.ItemToManage.LastName.IsNumeric())
             {
-                presenter.SetError(DoctorFailOn.LastNameEmptyError,
+                presenter.SetError(DoctorFailOn.LastNameIsEmpty,
                     Translator.Translate("The last name couldn't be a number!"));
                 valid = false;
             }
@@ -102,7 +102,7 @@ namespace Phoenix.Presenter.Management
             // An empty mobile number is allowed; a value that is not empty must be numeric.
             if (!presenter.ItemToManage.MobilePro.IsNumeric() && !string.IsNullOrEmpty(presenter.ItemToManage.MobilePro))
             {
-                presenter.SetError(DoctorFailOn.MobileProFormatError,
+                presenter.SetError(DoctorFailOn.ProMobileIsNotValid,
                     Translator.Translate("The mobile phone number is not valid!"));
                 valid = false;
             }
@@ -111,7 +111,7 @@ namespace Phoenix.Presenter.Management
             // address.
             if (!string.IsNullOrEmpty(presenter.ItemToManage.Mail) && !presenter.ItemToManage.Mail.IsEmail())
             {
-                presenter.SetError(DoctorFailOn.MailFormatError,
+                presenter.SetError(DoctorFailOn.EmailIsNotValid,
                     Translator.Translate("The email is not valid!"));
                 valid = false;
             }
@@ -120,7 +120,7 @@ namespace Phoenix.Presenter.Management
             // does not change the result.
             if(presenter.ItemToManage.Specialisation==null)
             {
-                presenter.SetError(DoctorFailOn.Specialisation,
+                presenter.SetError(DoctorFailOn.NoSpecialisation,
                     Translator.Translate("The doctor should have a specialisation!"));
             }
             return valid;
@@ -132,7 +132,7 @@ namespace Phoenix.Presenter.Management
             // A referenced doctor is left in place with an error, and the name is not uppercased.
             if (Repository.IsReferenced(presenter.ItemToManage))
             {
-                presenter.SetError(DoctorFailOn.ReferenceExists, "Impossible to delete this item, it is referenced somewhere else.");
+                presenter.SetError(DoctorFailOn.Referenced, "Impossible to delete this item, it is referenced somewhere else.");
                 return;
             }
             this.PreprocessData(presenter.ItemToManage);

@@ -10,7 +10,7 @@ namespace Phoenix.Presenter.Management
     {
         private IInsuranceInputPresenter presenter;
 
-        public InsuranceModel(Presenter.Interfaces.Input.IInsuranceInputPresenter presenter)
+        public InsuranceModel(IInsuranceInputPresenter presenter)
             : base(RepositoryFactory.Get<IInsuranceRepository>())
         {
             this.presenter = presenter;
@@ -38,7 +38,7 @@ namespace Phoenix.Presenter.Management
             if (string.IsNullOrEmpty(title))
             {
                 string message = "An insurance can't have an empty name!";
-                presenter.SetError(InsuranceFailedOn.Title, message);
+                presenter.SetError(InsuranceFailedOn.EmptyTitle, message);
                 succeeded = false;
             }
             return succeeded;
@@ -48,7 +48,7 @@ namespace Phoenix.Presenter.Management
         {
             if (Repository.IsReferenced(presenter.ItemToManage))
             {
-                presenter.SetError(InsuranceFailedOn.None, "Impossible to delete this item, it is referenced somewhere else");
+                presenter.SetError(InsuranceFailedOn.Referenced, "Impossible to delete this item, it is referenced somewhere else");
                 return;
             }
             base.Delete(item);

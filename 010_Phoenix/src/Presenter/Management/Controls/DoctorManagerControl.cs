@@ -131,34 +131,34 @@ namespace Phoenix.Presenter.Management.Controls
             Control toValidate = null;
             switch (fail)
             {
-                case DoctorFailOn.LastNameNotValid:
+                case DoctorFailOn.LastNameIsNum:
                     toValidate = tb_LastName;
                     break;
-                case DoctorFailOn.LastNameEmpty:
+                case DoctorFailOn.LastNameIsEmpty:
                     toValidate = tb_LastName;
                     break;
-                case DoctorFailOn.FirstNameNotValid:
+                case DoctorFailOn.FirstNameIsNum:
                     toValidate = tb_FirstName;
                     break;
-                case DoctorFailOn.FirstNameEmpty:
+                case DoctorFailOn.FirstNameIsEmpty:
                     toValidate = tb_FirstName;
                     break;
-                case DoctorFailOn.EmailNotValid:
+                case DoctorFailOn.EmailIsNotValid:
                     toValidate = tb_Email;
                     break;
-                case DoctorFailOn.ProPhoneNotValid:
+                case DoctorFailOn.ProPhoneIsNotValid:
                     toValidate = tb_PhonePro;
                     break;
-                case DoctorFailOn.ProMobileNotValid:
+                case DoctorFailOn.ProMobileIsNotValid:
                     toValidate = tb_MobilePro;
                     break;
-                case DoctorFailOn.SpecialisationNotValid:
+                case DoctorFailOn.NoSpecialisation:
                     toValidate = cb_Specialisation;
                     break;
-                case DoctorFailOn.StreetNotValid:
+                case DoctorFailOn.StreetIsNum:
                     ac_Address.InvalidateStreet(errorMessage);
                     break;
-                case DoctorFailOn.CityNotValid:
+                case DoctorFailOn.CityIsNum:
                     ac_Address.InvalidateCity(errorMessage);
                     break;
                 // Any DoctorFailOn value not listed above goes to Assert.FailsOnEnumeration.

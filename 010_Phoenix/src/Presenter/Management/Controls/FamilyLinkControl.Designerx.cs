@@ -7,6 +7,7 @@ using Phoenix.Contracts;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Translation;
 using Phoenix.Helpers.ExtensionMethods;
+using Phoenix.Presenter.Helpers;
 
 namespace Phoenix.Presenter.Management.Controls
 {

@@ -15,7 +15,7 @@ namespace Phoenix.Presenter.Management.Controls
 
         public ReputationManagerControl()
         {
-            this.Usage = Usage.Add;
+            this.Usage = Usage.Insert;
         }
 
         #endregion

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Phoenix.Presenter.Search.SearchBox;
+using static Phoenix.Presenter.Search.SearchBox;
 using Phoenix.Translation;
 using Phoenix.View.Configuration;
 

@@ -13,6 +13,7 @@ using Phoenix.View.Frame;
 using Phoenix.Translation;
 
 using log4net;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.View.Management.Controls
 {

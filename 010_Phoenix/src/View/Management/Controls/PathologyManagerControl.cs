@@ -41,7 +41,7 @@ namespace Phoenix.View.Management.Controls
         /// </summary>
         public PathologyManagerControl()
         {
-            this.Usage = Usage.Compact;
+            this.Usage = Usage.Display;
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Phoenix.View.Management.Controls
         private PathologyType pathologyType = new PathologyType();
         public PathologyTypeManagerControl()
         {
-            Usage = Presenter.Helpers.Usage.Add;
+            Usage = Presenter.Helpers.Usage.Insert;
         }
 
         public void SetEmptyNameError(string msg)

@@ -1,8 +1,8 @@
 using System;
-using Phoenix.Gui.Properties;
-using SearchBoxView = Phoenix.View.Search.SearchBox.SearchBoxView;
+using Phoenix.View.Properties;
+using SearchBoxView = Phoenix.Presenter.Search.SearchBox.SearchBoxView;
 
-namespace Phoenix.Gui.Configuration
+namespace Phoenix.View.Configuration
 {
     /// <summary>Represents the appearance of the appliciation.</summary>
     public class AppearanceConfiguration : IConfigurationMemento

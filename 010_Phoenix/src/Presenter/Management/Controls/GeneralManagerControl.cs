@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Phoenix.View.Helpers;
+using Phoenix.Presenter.Helpers;
 
-namespace Phoenix.View.Management.Controls
+namespace Phoenix.Presenter.Management.Controls
 {
     public partial class GeneralManagerControl<T> : UserControl
     {

@@ -1,4 +1,4 @@
-namespace Phoenix.View.Management.Controls
+namespace Phoenix.Presenter.Management.Controls
 {
     partial class GeneralManagerControl<T>
     {

@@ -1,0 +1,31 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+
+namespace Phoenix.Helpers.Misc
+{
+    public static class ImageHelper
+    {
+        /// <summary>
+        /// The image as the bytes of a PNG file; null for no image.
+        /// </summary>
+        public static byte[] ToBytes(this Image image)
+        {
+            if (image == null)
+            {
+                return null;
+            }
+            using (MemoryStream stream = new MemoryStream())
+            {
+                image.Save(stream, ImageFormat.Png);
+                return stream.ToArray();
+            }
+        }
+
+        public static Image GetThumbnailImage(this Image image, int width, int height)
+        {
+            return image.GetThumbnailImage(width, height, () => false, IntPtr.Zero);
+        }
+    }
+}

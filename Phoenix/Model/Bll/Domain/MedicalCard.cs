@@ -1,0 +1,7 @@
+namespace Phoenix.Model.Bll.Domain
+{
+    public class MedicalCard : TitledEntity
+    {
+        public MedicalCardType Type { get; set; }
+    }
+}

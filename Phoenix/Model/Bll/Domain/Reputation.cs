@@ -1,0 +1,6 @@
+namespace Phoenix.Model.Bll.Domain
+{
+    public class Reputation : TitledEntity
+    {
+    }
+}

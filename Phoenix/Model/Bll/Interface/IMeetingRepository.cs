@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using Phoenix.Model.Bll.Domain;
+
+namespace Phoenix.Model.Bll.Interface
+{
+    public interface IMeetingRepository : IRepository<Meeting>
+    {
+        void CreateOrUpdate(Meeting meeting);
+
+        /// <summary>
+        /// The meetings that overlap the period.
+        /// </summary>
+        List<Meeting> GetMeetings(DateTime start, DateTime end);
+    }
+}

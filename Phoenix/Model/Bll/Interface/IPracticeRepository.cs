@@ -1,0 +1,8 @@
+using Phoenix.Model.Bll.Domain;
+
+namespace Phoenix.Model.Bll.Interface
+{
+    public interface IPracticeRepository : IRepository<Practice>
+    {
+    }
+}

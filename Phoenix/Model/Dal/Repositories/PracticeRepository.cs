@@ -1,0 +1,9 @@
+using Phoenix.Model.Bll.Domain;
+using Phoenix.Model.Bll.Interface;
+
+namespace Phoenix.Model.Dal.Repositories
+{
+    public class PracticeRepository : Repository<Practice>, IPracticeRepository
+    {
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Phoenix.Model.Bll.Domain;
+using Phoenix.Model.Bll.Interface;
+
+namespace Phoenix.Model.Dal.Repositories
+{
+    public class WorkMeetingRepository : Repository<WorkMeeting>, IWorkMeetingRepository
+    {
+        /// <summary>
+        /// Stores the meeting with its patient, so that it is found in the patient's meetings.
+        /// </summary>
+        public override void Create(WorkMeeting item)
+        {
+            if (item.Patient != null && !item.Patient.Meetings.Contains(item))
+            {
+                item.Patient.Meetings.Add(item);
+            }
+            base.Create(item);
+        }
+
+        public List<WorkMeeting> GetMeetings(DateTime day)
+        {
+            return GetMeetings(day.Date, day.Date.AddDays(1));
+        }
+
+        public List<WorkMeeting> GetMeetings(Patient patient)
+        {
+            return GetAllRows().Where(meeting => meeting.Patient == patient).ToList();
+        }
+
+        public List<WorkMeeting> GetMeetings(DateTime start, DateTime end)
+        {
+            return GetAllRows().Where(meeting => meeting.StartDate < end && meeting.EndDate > start).ToList();
+        }
+    }
+}
