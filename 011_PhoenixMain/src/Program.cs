@@ -1,16 +1,22 @@
 #region Using Directives
 
 using System;
+using System.Configuration;
+using System.IO;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Threading;
 
 using log4net;
+using log4net.Config;
 
 using Phoenix.Helpers.Winforms;
 using Phoenix.Translation;
 using Phoenix.Plugins.Core;
+using Phoenix.Model.Dal;
+using Phoenix.View;
 using Phoenix.View.Frame;
+using AppContext = Phoenix.Presenter.AppContext;
 
 #endregion
 
@@ -40,6 +46,23 @@ namespace Phoenix.Main
 		}
 		#endregion
 		
+		#region Load
+
+		/// <summary>
+		/// Loads what the program needs before its main window opens: the settings of
+		/// App.config, the data store, the views, and the plug-ins of the plug-in folder.
+		/// </summary>
+		private static void Load(PhoenixMain phoenixMain)
+		{
+			AppContext.PluginRepositoryPath = Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["PluginRepository"]);
+			AppContext.Context["PdfLayoutPath"] = Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["PdfLayoutPath"]);
+			DataStore.Open(ConfigurationManager.AppSettings["DataFile"]);
+			GuiManager.Initialize();
+			AppContext.SessionPlugins = new PluginManager(AppContext.PluginRepositoryPath).GetSessionPlugins();
+			phoenixMain.LoadPlugins();
+		}
+		#endregion
+
 		#region Static Method Main
 
 		/// <summary>
@@ -61,6 +84,7 @@ namespace Phoenix.Main
 			Application.ThreadException += Application_ThreadException;
 
 			Assembly.Load("Phoenix.Helpers.Winforms");
+			XmlConfigurator.Configure(new FileInfo(Path.Combine(Application.StartupPath, "log4net.config")));
 			
 			ILog logger = LogManager.GetLogger(typeof(Phoenix.Main.Program));
 
@@ -68,6 +92,7 @@ namespace Phoenix.Main
 			
 			PhoenixMain phoenixMain = new PhoenixMain();
 			// The main window is built before the splash, which decides whether startup proceeds.
+			Splash.Loading += (sender, e) => Load(phoenixMain);
 			Splash.ShowSplash(phoenixMain);
 			// If the splash reports failure, Main returns without running the message loop and the
 			// application exits.
