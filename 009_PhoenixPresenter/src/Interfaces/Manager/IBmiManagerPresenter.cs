@@ -2,7 +2,6 @@ using System;
 using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Presenter.Interfaces.Interfaces;
-using Phoenix.Presenter.Models;
 
 namespace Phoenix.Presenter.Interfaces.Manager
 {

@@ -4,7 +4,6 @@ using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Presenter.Helpers;
 using Phoenix.Presenter.Interfaces.Interfaces;
-using Phoenix.Presenter.Models;
 
 namespace Phoenix.Presenter.Interfaces.Manager
 {

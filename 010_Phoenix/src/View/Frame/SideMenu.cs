@@ -16,7 +16,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using Phoenix.Contracts;
 using Phoenix.Helpers.Misc;
 using Phoenix.Translation;
-using Phoenix.Helpers.Extensions;
 using AppContext = Phoenix.Presenter.AppContext;
 namespace Phoenix.View.Frame
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Phoenix.Translation;
-using Phoenix.Model.Core.Misc;
 using Phoenix.Helpers.Misc;
 
 namespace Phoenix.View.Helpers

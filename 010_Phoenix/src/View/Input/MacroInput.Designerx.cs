@@ -9,8 +9,6 @@ using Phoenix.Model.Management;
 using Phoenix.Plugins.Core;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Helpers.Misc;
-using Phoenix.Helpers.Misc.EventHandling;
-using Phoenix.Helpers.ExtensionMethods;
 using Phoenix.Presenter.Helpers;
 using Phoenix.Translation;
 using Phoenix.Model.Dal;
@@ -18,7 +16,6 @@ using Phoenix.Contracts;
 
 using Nini.Config;
 
-using Savage.DotNetLibrary.ImageLibrary;
 
 namespace Phoenix.View.Input
 {

@@ -9,15 +9,11 @@ using Ascend.Windows.Forms;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Dal;
 using Phoenix.Model.Management;
-using Phoenix.Model.Exceptions;
 using Phoenix.Helpers.Misc;
-using Phoenix.Helpers.Misc.EventHandling;
-using Phoenix.Helpers.ExtensionMethods;
 using Phoenix.Presenter.Helpers;
 using Phoenix.Translation;
 using Phoenix.Contracts;
 
-using Savage.DotNetLibrary.ImageLibrary;
 
 namespace Phoenix.View.Input
 {

@@ -6,7 +6,6 @@ using Phoenix.Contracts;
 using Phoenix.Helpers.Misc;
 using Phoenix.Translation;
 using Phoenix.Presenter;
-using Phoenix.Helpers.Sys;
 using Phoenix.Model.Management;
 using Phoenix.View.Helpers;
 using AppContext = Phoenix.Presenter.AppContext;

@@ -10,7 +10,6 @@ using System.Windows.Forms.Calendar;
 using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Core.Management;
-using Phoenix.Model.Core.Misc;
 using Phoenix.Helpers.Winforms;
 using Phoenix.Presenter.Search ;
 using Phoenix.Presenter;

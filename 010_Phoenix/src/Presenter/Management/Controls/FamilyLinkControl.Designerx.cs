@@ -6,7 +6,6 @@ using Phoenix.Model.Management;
 using Phoenix.Contracts;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Translation;
-using Phoenix.Helpers.ExtensionMethods;
 using Phoenix.Presenter.Helpers;
 
 namespace Phoenix.Presenter.Management.Controls

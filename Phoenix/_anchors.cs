@@ -1,9 +1,0 @@
-namespace Phoenix.Presenter.Models { class A1 {} }
-namespace Phoenix.Helpers.ExtensionMethods { class A2 {} }
-namespace Phoenix.Helpers.Extensions { class A3 {} }
-namespace Phoenix.Helpers.Misc.EventHandling { class A4 {} }
-namespace Phoenix.Helpers.Sys { class A5 {} }
-namespace Phoenix.Model.Core.Misc { class A6 {} }
-namespace Phoenix.Model.Bll.Helpers { class A7 {} }
-namespace Phoenix.Presenter.Interfaces.Ui { class A8 {} }
-namespace Phoenix.Model.Exceptions { class A9 {} }
