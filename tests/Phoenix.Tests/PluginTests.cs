@@ -1,0 +1,140 @@
+using System;
+using System.IO;
+using System.Linq;
+using ICSharpCode.SharpZipLib.Zip;
+using Phoenix.Model.Bll.Domain;
+using Phoenix.Plugins.Core;
+using Phoenix.Plugins.Core.Exceptions;
+using Phoenix.Presenter.Interfaces;
+using Phoenix.View.Frame;
+using Xunit;
+
+namespace Phoenix.Tests
+{
+    /// <summary>
+    /// A plug-in as a package would bring it: it adds its menu to the host.
+    /// </summary>
+    public class SamplePlugin : IApplicationPlugin
+    {
+        public void Start(IPluginHost host)
+        {
+            host.AddMenu("tsmi_Sample", "Sample");
+            host.AddSubmenu("tsmi_Sample", "tsmi_SampleHello", "Hello", null);
+        }
+    }
+
+    /// <summary>
+    /// A session plug-in: a manager added to each opened session.
+    /// </summary>
+    public class SampleManager : IManager
+    {
+        public string Description { get { return "Sample"; } }
+        public IconValue IconValue { get { return IconValue.Plugin; } }
+        public Patient Patient { get; set; }
+        public void RefreshData() { }
+        public void RefreshGui() { }
+        public void ShutDown() { }
+    }
+
+    public class PluginTests : IDisposable
+    {
+        private const string Descriptor = "<plugin><name>Sample</name><version>1.0</version><description>Adds a menu</description>"
+                                          + "<valid from=\"2026-01-01\" to=\"2027-12-31\" /><file>Sample.dll</file><directory>Sample</directory></plugin>";
+
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "phoenix-plugins-" + Guid.NewGuid());
+        private readonly PluginManager manager;
+
+        public PluginTests()
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "Plugins"));
+            manager = new PluginManager(Path.Combine(folder, "Plugins"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        /// <summary>
+        /// Writes a package holding the entries, a null content standing for a folder.
+        /// </summary>
+        private string Package(params Tuple<string, byte[]>[] entries)
+        {
+            string path = Path.Combine(folder, Guid.NewGuid() + ".zip");
+            using (ZipOutputStream zip = new ZipOutputStream(File.Create(path)))
+            {
+                foreach (Tuple<string, byte[]> entry in entries)
+                {
+                    zip.PutNextEntry(new ZipEntry(entry.Item1));
+                    if (entry.Item2 != null)
+                    {
+                        zip.Write(entry.Item2, 0, entry.Item2.Length);
+                    }
+                }
+            }
+            return path;
+        }
+
+        private static Tuple<string, byte[]> Entry(string name, string text)
+        {
+            return Tuple.Create(name, text == null ? null : System.Text.Encoding.UTF8.GetBytes(text));
+        }
+
+        private string SamplePackage()
+        {
+            byte[] assembly = File.ReadAllBytes(typeof(SamplePlugin).Assembly.Location);
+            return Package(Entry("Sample/", null), Entry("Sample/plugin.xml", Descriptor), Tuple.Create("Sample/Sample.dll", assembly));
+        }
+
+        [Fact]
+        public void InstallsListsAndUninstallsAPackage()
+        {
+            manager.Install(SamplePackage());
+
+            PluginManager.PluginInfo info = manager.GetPluginsInfo().Single();
+            Assert.Equal("Sample", info.Name);
+            Assert.Equal("1.0", info.Version);
+            Assert.Equal("2027-12-31", info.ValidTo);
+            Assert.True(File.Exists(Path.Combine(folder, "Plugins", "Sample", "Sample.dll")));
+
+            manager.Uninstall(info);
+            Assert.Empty(manager.GetPluginsInfo());
+            Assert.False(Directory.Exists(Path.Combine(folder, "Plugins", "Sample")));
+        }
+
+        [Fact]
+        public void RefusesPackagesItDoesNotExpect()
+        {
+            string tooMany = Package(Entry("Sample/plugin.xml", Descriptor), Entry("Sample/a.dll", "a"), Entry("Sample/b.dll", "b"), Entry("Sample/c.dll", "c"));
+            Assert.Throws<InvalidPluginException>(() => manager.Install(tooMany));
+
+            string noFile = Package(Entry("Sample/", null), Entry("Sample/plugin.xml", Descriptor.Replace("<file>Sample.dll</file>", "")), Entry("Sample/a.dll", "a"));
+            Assert.Throws<InvalidXmPluginException>(() => manager.Install(noFile));
+
+            string outside = Package(Entry("../", null), Entry("../plugin.xml", Descriptor), Entry("../a.dll", "a"));
+            Assert.Throws<InvalidPluginException>(() => manager.Install(outside));
+
+            Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(folder, "Plugins")));
+        }
+
+        [Fact]
+        public void TheMainWindowTakesAPluginsMenusAndRefusesADuplicateKey()
+        {
+            manager.Install(SamplePackage());
+            using (PhoenixMain host = new PhoenixMain())
+            {
+                manager.LoadApplicationPlugins(host);
+
+                Assert.True(PluginManager.isLoaded);
+                Assert.False(host.AddMenu("tsmi_Sample", "Again"));
+                Assert.False(host.AddSubmenu("tsmi_Sample", "tsmi_SampleHello", "Again", null));
+                Assert.True(host.RemoveSubmenu("tsmi_Sample", "tsmi_SampleHello"));
+                Assert.True(host.AddSubmenu(Menus.Help, "tsmi_SampleHello", "Hello", null));
+                Assert.True(host.RemoveMenu("tsmi_Sample"));
+                Assert.True(host.AddMenu("tsmi_Sample", "Again"));
+            }
+            // The plug-in's assembly is loaded from the plug-in folder, apart from this one.
+            Assert.Equal(typeof(SampleManager).FullName, manager.GetSessionPlugins().Single().GetType().FullName);
+        }
+    }
+}
