@@ -11,7 +11,7 @@ namespace Phoenix.Model.Bll.Domain
     {
         protected Person()
         {
-            FirstName = LastName = Mail = string.Empty;
+            FirstName = LastName = Mail = PhonePro = MobilePro = string.Empty;
             Sex = "M";
             Address = new Address();
         }
@@ -37,6 +37,10 @@ namespace Phoenix.Model.Bll.Domain
         }
 
         public string Mail { get; set; }
+
+        public string PhonePro { get; set; }
+
+        public string MobilePro { get; set; }
 
         public Address Address { get; set; }
 

@@ -9,6 +9,22 @@ namespace Phoenix.Model.Dal.Repositories
     public class PatientRepository : Repository<Patient>, IPatientRepository
     {
         /// <summary>
+        /// Stores a new patient; one registered without an inscription date is inscribed today.
+        /// </summary>
+        public override void Create(Patient item)
+        {
+            if (item.InscriptionDate == DateTime.MinValue)
+            {
+                item.InscriptionDate = DateTime.Today;
+            }
+            if (item.LastUpdate == DateTime.MinValue)
+            {
+                item.LastUpdate = DateTime.Now;
+            }
+            base.Create(item);
+        }
+
+        /// <summary>
         /// Names and mail match when the patient's holds the criterion's, whatever the case; dates
         /// match on the day. Criteria left empty (or at the minimum date) match every patient.
         /// </summary>
