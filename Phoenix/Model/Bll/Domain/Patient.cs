@@ -8,7 +8,7 @@ namespace Phoenix.Model.Bll.Domain
     {
         public Patient()
         {
-            PlaceOfBirth = string.Empty;
+            PlaceOfBirth = PhonePro = MobilePro = PhonePrivate = MobilePrivate = Reason = string.Empty;
             BmiHistory = new BMI[0];
             Doctors = new List<Doctor>();
             FamilyMembers = new List<Relation>();
@@ -24,6 +24,19 @@ namespace Phoenix.Model.Bll.Domain
         public string PlaceOfBirth { get; set; }
 
         public DateTime InscriptionDate { get; set; }
+
+        public string PhonePro { get; set; }
+
+        public string MobilePro { get; set; }
+
+        public string PhonePrivate { get; set; }
+
+        public string MobilePrivate { get; set; }
+
+        /// <summary>
+        /// Why the patient came to the practice.
+        /// </summary>
+        public string Reason { get; set; }
 
         /// <summary>
         /// Age in whole years today.
