@@ -1,8 +1,9 @@
 #region
 
 using System;
-using Phoenix.Main.Properties;
-using Phoenix.Presenter.SearchBox;
+using Phoenix.View.Configuration;
+using Phoenix.View.Properties;
+using static Phoenix.Presenter.Search.SearchBox;
 
 #endregion
 
@@ -26,11 +27,11 @@ namespace Phoenix.Main.Configuration
         {
             get
             {
-                return Settings.Default.SearchBox_MinimumDate;
+                return Settings.Default.General_MinimumDate;
             }
             set
             {
-                Settings.Default.SearchBox_MinimumDate = value;
+                Settings.Default.General_MinimumDate = value;
             }
         }
 
@@ -52,11 +53,11 @@ namespace Phoenix.Main.Configuration
         {
             get
             {
-                return Settings.Default.SearchBox_SplitterDistance;
+                return Settings.Default.SearchBox_PatientCriterionPanelHeight;
             }
             set
             {
-                Settings.Default.SearchBox_SplitterDistance = value;
+                Settings.Default.SearchBox_PatientCriterionPanelHeight = value;
             }
         }
 
@@ -74,7 +75,7 @@ namespace Phoenix.Main.Configuration
 
         #region interface methods
 
-        public void Commit()
+        public void CommitChanges()
         {
             // Only persists to disk; values set through the properties already live in memory
             // before this call.
@@ -96,8 +97,8 @@ namespace Phoenix.Main.Configuration
             // Parses the stored name the same way the SearchBoxView getter does, so it fails on
             // the same bad values.
             state.SearchBoxView = (SearchBoxView)Enum.Parse(typeof(SearchBoxView), Settings.Default.SearchBox_DefaultView);
-            state.SplitterDistance = Settings.Default.SearchBox_SplitterDistance;
-            state.MinimumDate = Settings.Default.SearchBox_MinimumDate;
+            state.SplitterDistance = Settings.Default.SearchBox_PatientCriterionPanelHeight;
+            state.MinimumDate = Settings.Default.General_MinimumDate;
 
             State = state;
         }

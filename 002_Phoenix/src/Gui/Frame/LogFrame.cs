@@ -3,13 +3,14 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using Phoenix.Helpers.Winforms;
 using log4net;
+using Phoenix.View;
 
 namespace Phoenix.Gui.Frame
 {
   /// <summary>
   /// Displays the content of the program logs.
   /// </summary>
-  public class LogFrame : Phoenix.View.TranslateableForm
+  public class LogFrame : Phoenix.Helpers.Winforms.TranslateableForm
   {
     // Key elements
     private TextBox tb_Log;

@@ -4,7 +4,10 @@ namespace Phoenix.Gui.Management {
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using Phoenix.Helpers.Misc;
+	using Phoenix.Helpers.Winforms;
 	using Phoenix.Model.Bll.Domain;
+	using Phoenix.Presenter.Helpers;
+	using Phoenix.Presenter.Interfaces;
 	using Phoenix.Presenter.Management;
 	using Phoenix.Translation;
 	using Phoenix.View;
@@ -43,7 +46,7 @@ namespace Phoenix.Gui.Management {
 			get { return Translator.Translate("Family"); }
 		}
 
-		public Phoenix.View.Interfaces.IconValue IconValue {
+		public Phoenix.Presenter.Interfaces.IconValue IconValue {
 			get { return IconValue.Family; }
 		}
 
@@ -80,7 +83,10 @@ namespace Phoenix.Gui.Management {
 		public void RefreshData() {
 			// Raised before the list is rebuilt, so subscribers run before FamilyMembers is read.
 			this.Refreshed.Raise(this);
+			this.RefreshGui();
+		}
 
+		public void RefreshGui() {
 			// Only items are cleared. The groups built from RelationTypes stay.
 			this.lv_Family.Items.Clear();
 			foreach (Relation relation in this.Patient.FamilyMembers) {
@@ -135,7 +141,7 @@ namespace Phoenix.Gui.Management {
 			if (this.lv_Family.SelectedItems.Count < 0) {
 				return;
 			}
-			DialogResult result = MessageBoxes.Question(Translator.Translate("Do you want to delete this relation?"), MessageBoxButtons.YesNo);
+			DialogResult result = MessageBoxes.Question(Translator.Translate("Do you want to delete this relation?"));
 			if (result == DialogResult.No) {
 				return;
 			}
@@ -157,7 +163,7 @@ namespace Phoenix.Gui.Management {
 			view.Patient = this.patient;
 			view.SelectedRelation = this.lv_Family.SelectedItems[0].Tag as Relation;
 			// Edit mode with the current relation preselected.
-			view.Usage = Usage.Edit;
+			view.Usage = Usage.Update;
 
 			DialogResult result = GuiManager.ShowDialog(view as Form);
 			if (result == DialogResult.OK) {
@@ -167,6 +173,11 @@ namespace Phoenix.Gui.Management {
 		}
 
 		public event EventHandler Refreshed;
+
+		public void ShutDown() {
+			this.OnClosing(new CancelEventArgs());
+			this.Close();
+		}
 
 		#endregion
 

@@ -8,6 +8,8 @@ using Phoenix.Helpers.Misc;
 
 using Phoenix.Model.Bll.Domain;
 
+using Phoenix.Presenter.Helpers;
+using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Presenter.Management;
 
 using Phoenix.View.Helpers;
@@ -21,9 +23,9 @@ using UrielGuy.SyntaxHighlightingTextBox;
 
 namespace Phoenix.Gui.Management
 {
-    public class MacroManagerBox : Phoenix.View.TranslateableForm, IMacroManager
+    public class MacroManagerBox : Phoenix.Helpers.Winforms.TranslateableForm, IMacroManager
     {
-        private Usage usage = Usage.Add;
+        private Usage usage = Usage.Insert;
 
         private List<Macro> macros;
         private Macro ci;
@@ -50,7 +52,7 @@ namespace Phoenix.Gui.Management
 
             // The form opens in View mode, with the fields and apply button locked until a context
             // menu action is chosen. This replaces the Add value the field starts with.
-            Usage = Usage.View;
+            Usage = Usage.Display;
 
             // A non-null macro is held from the start, so ItemToManage can be read before anything
             // is loaded.
@@ -113,7 +115,7 @@ namespace Phoenix.Gui.Management
 
                 switch (usage)
                 {
-                    case Usage.View:
+                    case Usage.Display:
 
                         btn_Apply.Text = Translator.Translate("Apply");
                         btn_Apply.Enabled = false;
@@ -121,7 +123,7 @@ namespace Phoenix.Gui.Management
                         EnableGui(false);
 
                         break;
-                    case Usage.Add:
+                    case Usage.Insert:
 
                         btn_Apply.Text = Translator.Translate("Insert");
                         btn_Apply.Enabled = true;
@@ -173,12 +175,12 @@ namespace Phoenix.Gui.Management
 
             switch (failure)
             {
-                case MacroFailedOn.Title:
+                case MacroFailedOn.EmptyTitle:
 
                     c = tb_Title;
 
                     break;
-                case MacroFailedOn.Text:
+                case MacroFailedOn.EmptyText:
 
                     c = tb_Text;
 
@@ -238,7 +240,7 @@ namespace Phoenix.Gui.Management
             {
                 switch (Usage)
                 {
-                    case Usage.Add:
+                    case Usage.Insert:
 
                         // The matching event is raised only when the presenter accepts the data.
                         // On failure the form stays in its current mode so the user can correct
@@ -268,7 +270,7 @@ namespace Phoenix.Gui.Management
                         }
 
                         break;
-                    case Usage.View:
+                    case Usage.Display:
 
                         break;
                     default:
@@ -282,7 +284,7 @@ namespace Phoenix.Gui.Management
 
         private void ClearData()
         {
-            Usage = Usage.View;
+            Usage = Usage.Display;
 
             // The ItemToManage setter already writes both text boxes, so the following lines only
             // repeat that with empty strings.
@@ -327,7 +329,7 @@ namespace Phoenix.Gui.Management
             {
                 ClearData();
 
-                Usage = Usage.Add;
+                Usage = Usage.Insert;
             }
             else if (sender == tsmi_Delete)
             {

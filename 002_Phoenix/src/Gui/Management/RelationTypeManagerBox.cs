@@ -1,7 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Phoenix.Helpers.Misc;
+using Phoenix.Helpers.Winforms;
 using Phoenix.Model.Bll.Domain;
+using Phoenix.Presenter.Helpers;
+using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Presenter.Managers;
 using Phoenix.View;
 using Phoenix.View.Helpers;
@@ -114,10 +117,10 @@ namespace Phoenix.Gui.Management
             Control control = new Control();
             switch (failure)
             {
-                case RelationTypeFailedOn.Name:
+                case RelationTypeFailedOn.EmptyName:
                     control = this.tb_RelationName;
                     break;
-                case RelationTypeFailedOn.UpsideDownName:
+                case RelationTypeFailedOn.UpsideDownEmptyName:
                     control = this.tb_UpsideDownName;
                     break;
                 default:

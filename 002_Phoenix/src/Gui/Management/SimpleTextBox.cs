@@ -2,9 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using log4net;
-using Phoenix.Drawing;
+using Phoenix.Helpers.Winforms;
 using Phoenix.View;
-using Phoenix.View.Helpers.Settings;
 using Phoenix.View.Helpers;
 
 namespace Phoenix.Gui.Management

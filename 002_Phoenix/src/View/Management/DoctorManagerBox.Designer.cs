@@ -22,7 +22,7 @@ namespace Phoenix.View.Management {
 			this.tlp_General = new System.Windows.Forms.TableLayoutPanel();
 			this.btn_OK = new System.Windows.Forms.Button();
 			this.btn_Cancel = new System.Windows.Forms.Button();
-			this.dm_Doctor = new Phoenix.View.Management.Controls.DoctorManagerControl();
+			this.dm_Doctor = new Phoenix.Presenter.Management.Controls.DoctorManagerControl();
 			this.tlp_General.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -119,6 +119,6 @@ namespace Phoenix.View.Management {
 		private System.Windows.Forms.TableLayoutPanel tlp_General;
 		private System.Windows.Forms.Button btn_OK;
 		private System.Windows.Forms.Button btn_Cancel;
-		private Phoenix.View.Management.Controls.DoctorManagerControl dm_Doctor;
+		private Phoenix.Presenter.Management.Controls.DoctorManagerControl dm_Doctor;
 	}
 }

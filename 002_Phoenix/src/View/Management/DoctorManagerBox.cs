@@ -2,12 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Phoenix.Model.Bll.Domain;
+using Phoenix.Presenter.Helpers;
+using Phoenix.Presenter.Interfaces;
+using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Presenter.Managers;
 using Phoenix.View.Helpers;
 using Phoenix.View.Interfaces;
 using Phoenix.Contracts;
 using Phoenix.Translation;
 using Phoenix.Helpers.Misc;
+using Phoenix.Helpers.Winforms;
 namespace Phoenix.View.Management {
 	/// <summary>This is the default add-on to insert a new doctor.</summary>
 	public partial class DoctorManagerBox : TranslateableForm, IDoctorManager, ISimpleInsertBox<Doctor> {
@@ -68,7 +72,7 @@ namespace Phoenix.View.Management {
 			set {
 				this.usage = value;
 				switch (value) {
-					case Usage.Add:
+					case Usage.Insert:
 						this.btn_OK.Text = Translator.Translate("Add");
 						this.ItemToManage = new Doctor();
 						break;
@@ -102,14 +106,14 @@ namespace Phoenix.View.Management {
 				switch (Usage) {
 					// Listeners receive the Doctor currently held by the inner control, with the
 					// user's edits.
-					case Usage.Add: Inserted.Raise(this, new EventArgs<Doctor>(ItemToManage)); break;
+					case Usage.Insert: Inserted.Raise(this, new EventArgs<Doctor>(ItemToManage)); break;
 					case Usage.Update: Updated.Raise(this, new EventArgs<Doctor>(ItemToManage)); break;
 					default: Contract.FailedOnEnumeration(Usage); break;
 				}
 				this.Close();
 			}
 			else {
-				PredifinedTextBoxes.WarnInvalidValues();
+				PredifinedMsgBoxes.WarnInvalidValues();
 			}
 		}
 

@@ -1,6 +1,8 @@
 using System;
 using Phoenix.Helpers.Misc;
+using Phoenix.Helpers.Winforms;
 using Phoenix.Model.Bll.Domain;
+using Phoenix.Presenter.Helpers;
 using Phoenix.Presenter.Managers;
 using Phoenix.Translation;
 using Phoenix.View.Helpers;
@@ -91,12 +93,12 @@ namespace Phoenix.View.Management
 
         protected void OnInserted()
         {
-            EventExtension.Raise(Inserted, this, new EventArgs<Patient>(ItemToManage));
+            EventHandlerExtensions.Raise(Inserted, this, new EventArgs<Patient>(ItemToManage));
         }
 
         protected void OnUpdated()
         {
-            EventExtension.Raise(Updated, this, new EventArgs<Patient>(ItemToManage));
+            EventHandlerExtensions.Raise(Updated, this, new EventArgs<Patient>(ItemToManage));
         }
 
         protected void PersistPatient(bool toBeDisplayed)
@@ -107,7 +109,7 @@ namespace Phoenix.View.Management
             // FormatException before anything is bound.
             switch(Usage)
             {
-                case Usage.Add:
+                case Usage.Insert:
                     res = NotifyInsert(toBeDisplayed);
                     break;
                 case Usage.Update:
@@ -124,7 +126,7 @@ namespace Phoenix.View.Management
             if (res)
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             else
-                PredifinedTextBoxes.WarnInvalidValues();
+                PredifinedMsgBoxes.WarnInvalidValues();
         }
 
         private bool NotifyInsert(bool toLoad)

@@ -1,27 +1,29 @@
 using System;
 using System.Windows.Forms;
 using Phoenix.Model.Bll.Domain;
+using Phoenix.Presenter.Interfaces;
 using Phoenix.Presenter.Managers;
 using Phoenix.View.Helpers;
 using Phoenix.View.Interfaces;
 using Phoenix.Helpers.Misc;
+using Phoenix.Helpers.Winforms;
 using Phoenix.Translation;
 
 namespace Phoenix.View.Management {
 	/// <summary>This is the default add-on to delete the given patient.</summary>
 	public class PatientDeletionBox : IDeleter<Patient> {
-		private PatientDeleter presenter;
+		private Phoenix.Presenter.Managers.PatientDeleter presenter;
 		/// <summary>Initializes a new instance of the <see cref="PatientDeletionBox"/> class.</summary>
 		/// <param name="patient">The patient to delete.</param>
 		public PatientDeletionBox(Patient patient) {
 			ItemToDelete = patient;
-			this.presenter = new PatientDeleter(this);
+			this.presenter = new Phoenix.Presenter.Managers.PatientDeleter(this);
 		}
 
 		/// <summary>Occurs when the item is deleted.</summary>
-		public event EventHandler<EventArgs<Patient>> ItemDeleted;
+		public event EventHandler<EventArgs<Patient>> Deleted;
 
-		private Patient ItemToDelete { get; set; }
+		public Patient ItemToDelete { get; set; }
 
 		/// <summary>Shows the dialog.</summary>
 		/// <returns>DialogResult.OK if the user wants to delete the patient, DialogResult.Cancel otherwise.</returns>
@@ -34,7 +36,7 @@ namespace Phoenix.View.Management {
 				"enter the code displayed below in the textbox." + Translator.Translate(" The patient will be deleted and it will be impossible to rollback!");
 			cb.ConfirmationSucceeded += (sender, e) => {
 				// Delete the data.
-				this.ItemDeleted.Raise(this, new EventArgs<Patient>(ItemToDelete));
+				this.Deleted.Raise(this, new EventArgs<Patient>(ItemToDelete));
 				result = DialogResult.OK;
 			};
 			cb.ConfirmationFailed += (sender, e) => {

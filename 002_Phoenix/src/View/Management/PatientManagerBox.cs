@@ -13,12 +13,16 @@ namespace Phoenix.View.Management
 
     using Phoenix.Helpers;
     using Phoenix.Helpers.Misc;
+    using Phoenix.Helpers.Winforms;
 
     using Phoenix.Contracts;
 
     using Phoenix.Model.Bll.Domain;
 
+    using Phoenix.Presenter.Helpers;
+    using Phoenix.Presenter.Interfaces;
     using Phoenix.Presenter.Managers;
+    using Phoenix.Presenter.Search;
 
     using Phoenix.Translation;
 
@@ -27,9 +31,10 @@ namespace Phoenix.View.Management
     using Phoenix.View.Interfaces;
 
     using Phoenix.View.Search;
-    using Phoenix.View.Search.SearchBox;
+    using static Phoenix.Presenter.Search.SearchBox;
 
     using Phoenix.Gui.Properties;
+    using Phoenix.View.Properties;
 
     /// <summary>
     /// The PatientManagerBox class is a box that allow manually creating a patient, 
@@ -112,7 +117,7 @@ namespace Phoenix.View.Management
         private ErrorProvider ep_Error;
         private Label lbl_LastUpdate;
         private DateTimePicker dtp_LastUpdate;
-        private Controls.AddressControl ac_Address;
+        private Phoenix.Presenter.Management.Controls.AddressControl ac_Address;
         private ColumnHeader DoctorType;
         private ColumnHeader FirstName;
         private ColumnHeader LastName;
@@ -170,7 +175,7 @@ namespace Phoenix.View.Management
 
             // The constructor sets Usage, which configures the frame. So the Adding setup and its
             // Click subscriptions exist before Load runs.
-            this.Usage = Usage.Adding;
+            this.Usage = Usage.Insert;
 
             this.ControlClosing += this.PatientManagerBox_ControlClosing;
         }
@@ -220,13 +225,13 @@ namespace Phoenix.View.Management
         private void PatientManagerBox_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A patient being added is closed without a save prompt.
-            if (this.Usage == Usage.Adding)
+            if (this.Usage == Usage.Insert)
             {
                 return;
             }
 
             var message = Translator.Translate("Do you want to save the data of {0}?", new object[] { this.ItemToManage });
-            var answer = MessageBoxes.Question(message, MessageBoxButtons.YesNo);
+            var answer = MessageBoxes.Question(message);
             if (answer == DialogResult.Yes)
             {
                 // The form values are copied into ItemToManage before OnUpdated, so the update
@@ -310,7 +315,7 @@ namespace Phoenix.View.Management
         /// <param name="e">The <see cref="System.Windows.Forms.LinkLabelLinkClickedEventArgs"/> instance containing the event data.</param>
         private void llb_AddDoctor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var searchForDoctor = new DoctorSearchBox(this.splitterDistance, this.searchBoxView);
+            var searchForDoctor = new DoctorSearchBox { SplitterDistance = this.splitterDistance, DefaultView = this.searchBoxView };
             var msg = searchForDoctor.ShowDialog();
 
             if (msg != DialogResult.OK)
@@ -340,7 +345,7 @@ namespace Phoenix.View.Management
 
             if (doc != null)
             {
-                PredifinedTextBoxes.ItemAlreadyExist();
+                PredifinedMsgBoxes.ItemAlreadyExist();
                 return;
             }
 
@@ -531,7 +536,7 @@ namespace Phoenix.View.Management
         /// <value>The icon value.</value>
         public IconValue IconValue
         {
-            get { return IconValue.ReadinessRed; }
+            get { return IconValue.Patient; }
         }
 
         #endregion // Decoration
@@ -580,7 +585,7 @@ namespace Phoenix.View.Management
 
             // Only a managed patient gets its name in the title and header. In Adding mode the
             // texts set by ConfigureFrame stay.
-            if (this.Usage != Usage.Adding)
+            if (this.Usage != Usage.Insert)
             {
                 this.Text = Translator.Translate("Manage: {0}", this.ItemToManage.ToString());
                 this.lbl_Patient.Text = this.ItemToManage.ToString();
@@ -593,6 +598,32 @@ namespace Phoenix.View.Management
         public void UpdateData()
         {
             this.OnUpdated();
+        }
+
+        /// <summary>
+        /// Gets or sets the patient shown in the box.
+        /// </summary>
+        public Patient Patient
+        {
+            get { return this.ItemToManage; }
+            set { this.ItemToManage = value; }
+        }
+
+        /// <summary>
+        /// Shows the patient again; nothing is reloaded.
+        /// </summary>
+        public void RefreshGui()
+        {
+            this.DisplayPatient();
+        }
+
+        /// <summary>
+        /// Shuts the box down.
+        /// </summary>
+        public void ShutDown()
+        {
+            this.OnClosing(new CancelEventArgs());
+            this.Close();
         }
 
         /// <summary>
@@ -610,36 +641,36 @@ namespace Phoenix.View.Management
             // given for that control.
             switch (failed)
             {
-                case PatientFailedOn.LastNameNotValid:
-                case PatientFailedOn.LastNameComplusoryEmpty:
+                case PatientFailedOn.LastNameIsNumber:
+                case PatientFailedOn.LastNameEmpty:
                     controlToUpdate = this.tb_LastName;
                     break;
-                case PatientFailedOn.FirstNameComplusoryEmpty:
-                case PatientFailedOn.FirstNameNotValid:
+                case PatientFailedOn.FirstNameEmpty:
+                case PatientFailedOn.FirstNameIsNumber:
                     controlToUpdate = this.tb_FirstName;
                     break;
-                case PatientFailedOn.PlaceOfBirthNotDefined:
+                case PatientFailedOn.PlaceOfBirthIsNumber:
                     controlToUpdate = this.tb_POB;
                     break;
-                case PatientFailedOn.DOBBeforeToday:
+                case PatientFailedOn.DateOfBirthInFuture:
                     controlToUpdate = this.dtp_DOB;
                     break;
-                case PatientFailedOn.InscriptionDateBeforeToday:
+                case PatientFailedOn.InscriptionInFuture:
                     controlToUpdate = this.dtp_Inscription;
                     break;
-                case PatientFailedOn.EmailNotValid:
+                case PatientFailedOn.EmailInvalid:
                     controlToUpdate = this.tb_Email;
                     break;
-                case PatientFailedOn.InsuranceNotDefined:
+                case PatientFailedOn.InsuranceNotSelected:
                     controlToUpdate = this.cb_Insurance;
                     break;
-                case PatientFailedOn.PracticeNotDefined:
+                case PatientFailedOn.PracticeNotSelected:
                     controlToUpdate = this.cb_Practice;
                     break;
-                case PatientFailedOn.ReputationNotDefined:
+                case PatientFailedOn.ReputationNotSelected:
                     controlToUpdate = this.cb_Reputation;
                     break;
-                case PatientFailedOn.InscriptionDateLesserThanPatientCreationDate:
+                case PatientFailedOn.DobBiggerThanInscription:
                     controlToUpdate = this.dtp_Inscription;
                     break;
                 default:
@@ -707,7 +738,7 @@ namespace Phoenix.View.Management
         {
             switch (this.Usage)
             {
-                case Usage.Adding:
+                case Usage.Insert:
                     this.btn_Add.Visible = true;
                     // AcceptButton makes Enter trigger add-and-load in Adding mode.
                     this.btn_AddAndLoad.Text = Translator.Translate(ADD_AND_LOAD_BUTTON);
@@ -720,7 +751,7 @@ namespace Phoenix.View.Management
                     this.Text = Translator.Translate("Add new patient...");
                     this.AcceptButton = this.btn_AddAndLoad;
                     break;
-                case Usage.Modifying:
+                case Usage.Update:
                     // In Modifying mode only the modification button stays visible.
                     this.btn_Add.Visible = false; // In management the btn_Add is not visible
                     this.btn_Cancel.Visible = false;
@@ -803,7 +834,7 @@ namespace Phoenix.View.Management
                 // Assigning Usage runs ConfigureFrame through the property setter, so showing any
                 // non-empty patient switches the buttons and texts to modification mode. An empty
                 // patient leaves the current mode unchanged.
-                this.Usage = Usage.Modifying; // Used to change the label of Button to 'Modification...'
+                this.Usage = Usage.Update; // Used to change the label of Button to 'Modification...'
             }
 
             this.tb_LastName.Text           = patient.LastName;
@@ -811,23 +842,23 @@ namespace Phoenix.View.Management
 
             // When the patient has no birth date, the picker keeps its previous value and that
             // value is saved on the next bind.
-            if (patient.DateOfBirth.HasValue)
+            if (patient.DateOfBirth != DateTime.MinValue)
             {
-                this.dtp_DOB.Value = patient.DateOfBirth.Value;
+                this.dtp_DOB.Value = patient.DateOfBirth;
             }
 
             this.tb_POB.Text                = patient.PlaceOfBirth;
 
             // When the patient has no inscription date, the picker keeps its previous value and
             // that value is saved on the next bind.
-            if (patient.InscriptionDate.HasValue)
+            if (patient.InscriptionDate != DateTime.MinValue)
             {
-                this.dtp_Inscription.Value      = patient.InscriptionDate.Value;
+                this.dtp_Inscription.Value      = patient.InscriptionDate;
             }
 
-            if (patient.LastUpdate.HasValue)
+            if (patient.LastUpdate != DateTime.MinValue)
             {
-                this.dtp_LastUpdate.Value       = patient.LastUpdate.Value;
+                this.dtp_LastUpdate.Value       = patient.LastUpdate;
             }
             else
             {
@@ -897,7 +928,7 @@ namespace Phoenix.View.Management
         {
             // In Adding mode the combo always starts with no selection, even if the patient
             // already holds an insurance.
-            if (this.Usage == Usage.Adding || this.ItemToManage == null || this.ItemToManage.Insurance == null)
+            if (this.Usage == Usage.Insert || this.ItemToManage == null || this.ItemToManage.Insurance == null)
             {
                 this.cb_Insurance.SelectedItem = null;
             }
@@ -918,7 +949,7 @@ namespace Phoenix.View.Management
         {
             // Same rule as DisplayInsurance: nothing is selected when adding or when the patient
             // has no practice.
-            if (this.Usage == Usage.Adding || this.ItemToManage == null || this.ItemToManage.Practice == null)
+            if (this.Usage == Usage.Insert || this.ItemToManage == null || this.ItemToManage.Practice == null)
             {
                 this.cb_Practice.SelectedItem = null;
             }
@@ -936,7 +967,7 @@ namespace Phoenix.View.Management
         {
             // Same rule as DisplayInsurance: nothing is selected when adding or when the patient
             // has no reputation.
-            if (this.Usage == Usage.Adding || this.ItemToManage == null || this.ItemToManage.Reputation == null)
+            if (this.Usage == Usage.Insert || this.ItemToManage == null || this.ItemToManage.Reputation == null)
             {
                 this.cb_Reputation.SelectedItem = null;
             }
@@ -976,7 +1007,7 @@ namespace Phoenix.View.Management
                 // Adding, and MinDate stays DateTime's default.
                 this.CriterionPanelHeight = 150;
                 this.SearchBoxView = SearchBoxView.Tile;
-                this.FrameAction = Usage.Adding;
+                this.FrameAction = Usage.Insert;
                 this.PhoneNumberDisplayPattern = "000/00.00.00";
                 this.MobileNumberDisplayPattern = "0000/00.00.00";
             }
@@ -1045,7 +1076,7 @@ namespace Phoenix.View.Management
             this.lbl_PrivateMobile = new System.Windows.Forms.Label();
             this.lbl_PhonePrivate = new System.Windows.Forms.Label();
             this.tb_Email = new System.Windows.Forms.TextBox();
-            this.ac_Address = new Phoenix.View.Management.Controls.AddressControl();
+            this.ac_Address = new Phoenix.Presenter.Management.Controls.AddressControl();
             this.tb_MobilePro = new System.Windows.Forms.MaskedTextBox();
             this.tb_PhonePro = new System.Windows.Forms.MaskedTextBox();
             this.tb_MobilePrivate = new System.Windows.Forms.MaskedTextBox();

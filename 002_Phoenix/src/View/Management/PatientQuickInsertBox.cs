@@ -5,6 +5,8 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
+using Phoenix.Presenter.Helpers;
+using Phoenix.Presenter.Interfaces;
 using Phoenix.Presenter.Managers;
 using Phoenix.View.Interfaces;
 
@@ -26,7 +28,7 @@ namespace Phoenix.View.Management
             TranslateForm();
             this.Logger = log4net.LogManager.GetLogger(typeof (PatientQuickInsertBox));
             this.presenter = new PatientManager(this);
-            this.Usage = Helpers.Usage.QuickAdd;
+            this.Usage = Usage.Insert;
             this.Logger = log4net.LogManager.GetLogger(typeof (PatientQuickInsertBox));
             this.btn_Add.Text = ADD_NEW_PATIENT_BUTTON;
             this.btn_AddAndLoad.Text = ADD_AND_LOAD_NEW_PATIENT_BUTTON;
@@ -42,7 +44,7 @@ namespace Phoenix.View.Management
 
         public IconValue IconValue
         {
-            get { return IconValue.WorkTeamNew; }
+            get { return IconValue.Patient; }
         }
 
         /// <summary>
@@ -93,8 +95,8 @@ namespace Phoenix.View.Management
                 this.tb_LastName.Text = itemToManage.LastName;
                 // A patient without a date of birth shows today's date, so that date is read back
                 // as the birth date unless staff change it.
-                this.dtp_DOB.Value = itemToManage.DateOfBirth.HasValue
-                    ? itemToManage.DateOfBirth.Value
+                this.dtp_DOB.Value = itemToManage.DateOfBirth != DateTime.MinValue
+                    ? itemToManage.DateOfBirth
                     : DateTime.Today;
                 // Only the exact value "F" checks Female. Clearing it does not check the male
                 // button, but the getter still reads the result as "M".
@@ -158,25 +160,24 @@ namespace Phoenix.View.Management
 
             switch (failed)
             {
-                case PatientFailedOn.LastName:
-                case PatientFailedOn.LegalLastName:
+                case PatientFailedOn.LastNameEmpty:
+                case PatientFailedOn.LastNameIsNumber:
                     controlToSetError = this.tb_LastName;
                     break;
-                case PatientFailedOn.FirstName:
-                case PatientFailedOn.LegalFirstName:
+                case PatientFailedOn.FirstNameEmpty:
+                case PatientFailedOn.FirstNameIsNumber:
                     controlToSetError = this.tb_FirstName;
                     break;
-                case PatientFailedOn.DOB:
+                case PatientFailedOn.DateOfBirthInFuture:
+                case PatientFailedOn.DobBiggerThanInscription:
                     controlToSetError = this.dtp_DOB;
                     break;
-                case PatientFailedOn.Insurance:
-                case PatientFailedOn.InscriptionNumber:
-                case PatientFailedOn.BloodType:
-                case PatientFailedOn.Rhesus:
-                case PatientFailedOn.Remark:
-                case PatientFailedOn.Sex:
-                case PatientFailedOn.PatientReputation:
-                case PatientFailedOn.PhysicianReputation:
+                case PatientFailedOn.PlaceOfBirthIsNumber:
+                case PatientFailedOn.InscriptionInFuture:
+                case PatientFailedOn.EmailInvalid:
+                case PatientFailedOn.InsuranceNotSelected:
+                case PatientFailedOn.PracticeNotSelected:
+                case PatientFailedOn.ReputationNotSelected:
                     // Not shown in this box.
                     break;
                 default:
@@ -193,12 +194,33 @@ namespace Phoenix.View.Management
         /// </summary>
         public new void RefreshData()
         {
-           EventExtension.Raise(this.Refreshed, this);
+           EventHandlerExtensions.Raise(this.Refreshed, this);
         }
 
         public void UpdateData()
         {
             base.OnUpdated();
+        }
+
+        public Patient Patient
+        {
+            get { return this.ItemToManage; }
+            set { this.ItemToManage = value; }
+        }
+
+        /// <summary>
+        /// Shows the held patient again in the controls; nothing is reloaded.
+        /// </summary>
+        public void RefreshGui()
+        {
+            if (this.itemToManage == null) return;
+            this.ItemToManage = this.itemToManage;
+        }
+
+        public void ShutDown()
+        {
+            this.OnClosing(new CancelEventArgs());
+            this.Close();
         }
 
         #endregion
@@ -213,7 +235,7 @@ namespace Phoenix.View.Management
             // Errors from an earlier attempt are cleared before a new validation.
             this.ep_Error.Clear();
             Patient patientToBind = new Patient();
-            patientToBind.ToBeDisplayed = this.ToBeDisplayed;
+            // Whether the patient is loaded after the insert is read from this box's ToBeDisplayed.
             patientToBind.FirstName = this.tb_FirstName.Text;
             patientToBind.LastName = this.tb_LastName.Text;
             patientToBind.Sex = this.rb_Female.Checked ? "F" : "M";

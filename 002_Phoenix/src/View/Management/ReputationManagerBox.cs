@@ -3,13 +3,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Phoenix.Contracts;
-using Phoenix.Drawing;
 using Phoenix.Helpers.Misc;
-using Phoenix.Interfaces;
+using Phoenix.Helpers.Winforms;
 using Phoenix.Model.Bll.Domain;
+using Phoenix.Presenter.Helpers;
+using Phoenix.Presenter.Interfaces.Input;
+using Phoenix.Presenter.Management.Controls;
 using Phoenix.Presenter.Managers;
 using Phoenix.View.Helpers;
-using Phoenix.View.Helpers.Settings;
 using Phoenix.View.Interfaces;
 using Phoenix.View.Management.Controls;
 
@@ -85,7 +86,7 @@ namespace Phoenix.View.Management
             // Contract.FailedOnEnumeration.
             switch (fail)
             {
-                case ReputationFailedOn.Empty_Name:
+                case ReputationFailedOn.EmptyTitle:
                     rm_Reputation.SetEmptyNameError(message);
                     break;
                 default:
@@ -105,7 +106,7 @@ namespace Phoenix.View.Management
             // correction. No event is raised.
             if (!presenter.ValidateData())
             {
-                PredifinedTextBoxes.WarnInvalidValues();
+                PredifinedMsgBoxes.WarnInvalidValues();
                 return;
             }
 
@@ -120,7 +121,7 @@ namespace Phoenix.View.Management
                 case Usage.Update:
                     Updated.Raise(this, eventArgs);
                     break;
-                case Usage.Remove:
+                case Usage.Delete:
                     Deleted.Raise(this, eventArgs);
                     break;
                 default:

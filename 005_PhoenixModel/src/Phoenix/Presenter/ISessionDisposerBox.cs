@@ -1,6 +1,7 @@
 using System;
 
 using Phoenix.Model;
+using Phoenix.Presenter.Events;
 
 namespace Phoenix.Presenter
 {

@@ -1,6 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Phoenix.Model.Bll.Domain;
+using Phoenix.Presenter.Helpers;
+using Phoenix.Presenter.Management.Controls;
 using Phoenix.View.Helpers;
 
 namespace Phoenix.View.Management.Controls
@@ -83,7 +85,7 @@ namespace Phoenix.View.Management.Controls
       this.tlp_General = new System.Windows.Forms.TableLayoutPanel();
       this.lbl_Name = new System.Windows.Forms.Label();
       this.lbl_Phone = new System.Windows.Forms.Label();
-      this.ac_Address = new Phoenix.View.Management.Controls.AddressControl();
+      this.ac_Address = new Phoenix.Presenter.Management.Controls.AddressControl();
       this.tb_Name = new System.Windows.Forms.TextBox();
       this.tb_Phone = new System.Windows.Forms.TextBox();
       this.ep_Error = new System.Windows.Forms.ErrorProvider(this.components);

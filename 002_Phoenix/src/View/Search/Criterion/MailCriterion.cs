@@ -1,3 +1,4 @@
+using Phoenix.Presenter.Search.Criterion;
 using Phoenix.Translation;
 using System.ComponentModel;
 using System.Text.RegularExpressions;

@@ -1,0 +1,34 @@
+namespace Phoenix.View.Properties
+{
+    /// <summary>
+    /// The settings read besides those of Settings.Designer.cs: the masks of the phone and mobile
+    /// number boxes of the patient manager box (002 View/Management/PatientManagerBox.cs), with
+    /// the patterns that box gives as its defaults.
+    /// </summary>
+    internal sealed partial class Settings
+    {
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0000/00.00.00")]
+        public string General_MobileNumberDisplayPattern {
+            get {
+                return ((string)(this["General_MobileNumberDisplayPattern"]));
+            }
+            set {
+                this["General_MobileNumberDisplayPattern"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("000/00.00.00")]
+        public string General_PhoneNumberDisplayPattern {
+            get {
+                return ((string)(this["General_PhoneNumberDisplayPattern"]));
+            }
+            set {
+                this["General_PhoneNumberDisplayPattern"] = value;
+            }
+        }
+    }
+}
