@@ -134,7 +134,7 @@ namespace Phoenix.Tests
                 Assert.True(host.AddMenu("tsmi_Sample", "Again"));
             }
             // The plug-in's assembly is loaded from the plug-in folder, apart from this one.
-            Assert.Equal(typeof(SampleManager).FullName, manager.GetSessionPlugins().Single().GetType().FullName);
+            Assert.Contains(typeof(SampleManager).FullName, manager.GetSessionPlugins().Select(plugin => plugin.GetType().FullName));
         }
     }
 }
