@@ -38,6 +38,7 @@ namespace Phoenix.Tests
             public void SetError(FamilyFailedOn failure, string errorMessage) { Errors.Add(failure); }
 
             public void Insert(Relation relation) { RelationInserted(this, new EventArgs<Relation>(relation)); }
+            public void Update(Relation relation) { RelationUpdated(this, new EventArgs<Relation>(relation)); }
             public void Delete(Relation relation) { RelationDeleted(this, new EventArgs<Relation>(relation)); }
         }
 
@@ -90,6 +91,15 @@ namespace Phoenix.Tests
             Patient storedBob = patients.Search(new Patient { FirstName = "Bob" }).Single();
             Assert.Equal("Child", storedBob.FamilyMembers.Single().Type.Title);
             Assert.Equal("Ann", storedBob.FamilyMembers.Single().Member.FirstName);
+
+            // A link changed then removed is gone from both members, and no longer holds its type.
+            Relation link = patients.Search(new Patient { FirstName = "Ann" }).Single().FamilyMembers.Single();
+            box.Patient = link.UpsideDown.Member;
+            box.Update(link);
+            box.Delete(link);
+            DataStore.Open(StorePath);
+            Assert.All(patients.GetAllRows(), patient => Assert.Empty(patient.FamilyMembers));
+            Assert.False(RepositoryFactory.Get<IRelationTypeRepository>().IsReferenced(RepositoryFactory.Get<IRelationTypeRepository>().GetAllRows().First()));
 
             Relation toOneself = new Relation { Member = ann, UpsideDown = new Relation { Member = ann } };
             Assert.False(model.ValidateData(toOneself));

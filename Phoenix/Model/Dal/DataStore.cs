@@ -84,13 +84,14 @@ namespace Phoenix.Model.Dal
         }
 
         /// <summary>
-        /// Stores a new item on its own, gives IDs to it and to the new items it holds, and saves.
+        /// Stores the item, on its own unless another stored item already holds it (as a patient
+        /// holds its family links), gives IDs to the new items, and saves.
         /// </summary>
         public void Add(Entity item)
         {
             lock (sync)
             {
-                if (!content.Items.Contains(item))
+                if (!Reachable().Contains(item))
                 {
                     content.Items.Add(item);
                 }
