@@ -6,6 +6,7 @@ using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Core.Management;
 using Phoenix.Presenter.Interfaces.Manager;
 using Phoenix.Translation;
+using Phoenix.View.Helpers;
 using TranslateableForm=Phoenix.Helpers.Winforms.TranslateableForm;
 
 namespace Phoenix.View.Management
@@ -60,7 +61,8 @@ namespace Phoenix.View.Management
             {
                 // The patient is inserted before the session loads it. If the insert throws,
                 // nothing is loaded and the form stays open.
-                OnInserted();
+                if (!OnInserted())
+                    return;
                 Presenter.AppContext.NotifySessionLoading(patient);
                 Close();
             }
@@ -81,7 +83,8 @@ namespace Phoenix.View.Management
         {
             try
             {
-                OnInserted();
+                if (!OnInserted())
+                    return;
                 Close();
             }
             catch (Exception ex)
@@ -105,13 +108,20 @@ namespace Phoenix.View.Management
 
         /// <summary>
         /// Raises the Inserted event. Sets the patients DateOfBirth Property.
+        /// A patient without a last or first name is refused: the empty box gets the error.
         /// </summary>
-        private void OnInserted()
+        private bool OnInserted()
         {
+            ep_Error.Clear();
+            bool valid = GuiValidator.CheckTextBoxValueNotEmpty(ep_Error, tb_LastName);
+            valid = GuiValidator.CheckTextBoxValueNotEmpty(ep_Error, tb_FirstName) && valid;
+            if (!valid)
+                return false;
             // The date is copied from the picker here, including its time of day, because the
             // picker has no data binding.
             patient.DateOfBirth = dtp_DOB.Value;
             Inserted.Raise(this, new EventArgs<Patient>(patient));
+            return true;
         }
 
 		/// <summary>
