@@ -6,6 +6,7 @@ using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
+using Phoenix.Model.Management;
 using Phoenix.Model.Search;
 using Phoenix.Presenter.Interfaces;
 using Phoenix.Presenter.Interfaces.Searcher;
@@ -40,6 +41,13 @@ namespace Phoenix.Tests
             public void ClearError() { }
             public void InvalidateInscription(string message) { InscriptionError = message; }
             public bool ValidateCriterions() { return true; }
+        }
+
+        private class Deleter : IDeleter<Patient>
+        {
+            public event EventHandler<EventArgs<Patient>> Deleted;
+            public Patient ItemToDelete { get; set; }
+            public void Delete() { Deleted(this, new EventArgs<Patient>(ItemToDelete)); }
         }
 
         private readonly IPatientRepository patients = RepositoryFactory.Get<IPatientRepository>();
@@ -162,6 +170,26 @@ namespace Phoenix.Tests
                 Assert.Equal("Jane DOE", Find<TreeView>(sideMenu, "tv_Sessions").Nodes.Cast<TreeNode>().Single().Text);
                 sideMenu.SessionsCollection.CloseAll();
             }
+        }
+    
+        [Fact]
+        public void APatientWhoseSessionWasClosedIsDeletedForGood()
+        {
+            Patient john = Store("John", "DOE", new DateTime(1980, 1, 2));
+            using (SideMenu sideMenu = ShowSideMenu())
+            {
+                Session session = new Session(john);
+                sideMenu.Add(session);
+                sideMenu.Remove(session);
+                Assert.True(session.IsClosed);
+
+                Deleter deleter = new Deleter { ItemToDelete = john };
+                new PatientDeleterModel(deleter);
+                deleter.Delete();
+            }
+
+            DataStore.Open(StorePath);
+            Assert.Empty(patients.GetAllRows());
         }
     }
 }

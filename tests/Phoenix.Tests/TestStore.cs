@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Phoenix.Model.Dal;
 using Xunit;
+using AppContext = Phoenix.Presenter.AppContext;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -22,6 +24,8 @@ namespace Phoenix.Tests
 
         public void Dispose()
         {
+            // The sessions a test opened stop listening to the data changes of the next tests.
+            typeof(AppContext).GetField("DataChanged", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             File.Delete(StorePath);
         }
     }

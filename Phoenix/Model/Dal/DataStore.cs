@@ -29,6 +29,7 @@ namespace Phoenix.Model.Dal
         private static readonly Dictionary<Type, PropertyInfo[]> links = new Dictionary<Type, PropertyInfo[]>();
 
         private readonly object sync = new object();
+        private readonly HashSet<Entity> removed = new HashSet<Entity>();
         private readonly string path;
         private readonly DataContractSerializer serializer;
         private Content content;
@@ -91,7 +92,9 @@ namespace Phoenix.Model.Dal
         {
             lock (sync)
             {
-                if (!Reachable().Contains(item))
+                // A removed item stays removed: a later save of it (the manager of a closed
+                // session refreshing its patient) does not bring it back.
+                if (!removed.Contains(item) && !Reachable().Contains(item))
                 {
                     content.Items.Add(item);
                 }
@@ -107,6 +110,7 @@ namespace Phoenix.Model.Dal
             lock (sync)
             {
                 content.Items.Remove(item);
+                removed.Add(item);
                 foreach (Entity holder in Reachable().ToList())
                 {
                     foreach (PropertyInfo property in LinksOf(holder.GetType()))
