@@ -4,8 +4,9 @@
 // side with the items it overlaps. Left-dragging over empty rows selects a time span
 // (SelectedElementStart/End); a right click on an empty row outside that span selects that row.
 // Clicking an item selects it and raises ItemClick, double-clicking raises ItemDoubleClick,
-// left-dragging an unlocked item moves it by whole rows and days and then raises
-// ItemDatesChanged, and Delete raises ItemDeleting before removing the selected unlocked item.
+// left-dragging an unlocked item moves it by whole rows and days (or, from its bottom edge,
+// resizes it) and then raises ItemDatesChanged, and Delete raises ItemDeleting before removing
+// the selected unlocked item.
 // A key typed over a time selection starts a new item there when AddItemOnKeyPress is set.
 using System.Collections.Generic;
 using System.Drawing;
@@ -23,6 +24,7 @@ namespace System.Windows.Forms.Calendar
         private const int DragThreshold = 4;
         private const int WheelRows = 3;
         private const int EmptyMarginRight = 8;
+        private const int ResizeMargin = 5;
 
         private static readonly Color OffHoursColor = Color.FromArgb(230, 237, 247);
         private static readonly Color SelectedSlotColor = Color.FromArgb(170, 200, 240);
@@ -51,6 +53,7 @@ namespace System.Windows.Forms.Calendar
         private DateTime dragItemStart;
         private DateTime dragItemEnd;
         private bool dragMoved;
+        private bool dragResizes;
 
         private TextBox editor;
         private CalendarItem editedItem;
@@ -385,6 +388,8 @@ namespace System.Windows.Forms.Calendar
                     dragItemStart = item.StartDate;
                     dragItemEnd = item.EndDate;
                     dragMoved = false;
+                    ItemBox box = LayOutItems().FindLast(candidate => candidate.Bounds.Contains(e.Location));
+                    dragResizes = box.End == item.EndDate && box.Bounds.Bottom - e.Y <= ResizeMargin;
                 }
             }
             else
@@ -424,6 +429,13 @@ namespace System.Windows.Forms.Calendar
                 }
                 dragMoved = true;
                 TimeSpan shift = DateAt(e.Location) - dragOriginDate;
+                if (dragResizes)
+                {
+                    // The end follows the mouse by whole rows, at least a row after the start.
+                    DateTime end = dragItemEnd + shift;
+                    dragItem.EndDate = end > dragItemStart ? end : dragItemStart.AddMinutes(MinutesPerUnit);
+                    return;
+                }
                 dragItem.StartDate = dragItemStart + shift;
                 dragItem.EndDate = dragItemEnd + shift;
             }
@@ -444,7 +456,7 @@ namespace System.Windows.Forms.Calendar
             dragItem = null;
             if (moved != null && dragMoved)
             {
-                if (moved.StartDate != dragItemStart)
+                if (moved.StartDate != dragItemStart || moved.EndDate != dragItemEnd)
                 {
                     OnItemDatesChanged(new CalendarItemEventArgs(moved));
                 }

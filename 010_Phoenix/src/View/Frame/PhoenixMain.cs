@@ -695,8 +695,8 @@ namespace Phoenix.View.Frame {
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1008, 812);
-            this.Controls.Add(this.ss_Status);
             this.Controls.Add(this.dockPanel);
+            this.Controls.Add(this.ss_Status);
             this.Controls.Add(this.ms_MainMenu);
             this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.IsMdiContainer = true;

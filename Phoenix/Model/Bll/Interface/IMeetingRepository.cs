@@ -9,7 +9,7 @@ namespace Phoenix.Model.Bll.Interface
         void CreateOrUpdate(Meeting meeting);
 
         /// <summary>
-        /// The meetings that overlap the period.
+        /// The meetings that overlap the days from start to end, the whole end day included.
         /// </summary>
         List<Meeting> GetMeetings(DateTime start, DateTime end);
     }

@@ -13,9 +13,13 @@ namespace Phoenix.Model.Dal.Repositories
             Store.Add(meeting);
         }
 
+        /// <summary>
+        /// The meetings that overlap the days from start to end, the whole end day included (the
+        /// calendar asks for the first and the last day it shows).
+        /// </summary>
         public List<Meeting> GetMeetings(DateTime start, DateTime end)
         {
-            return GetAllRows().Where(meeting => meeting.StartDate < end && meeting.EndDate > start).ToList();
+            return GetAllRows().Where(meeting => meeting.StartDate < end.Date.AddDays(1) && meeting.EndDate > start).ToList();
         }
     }
 }

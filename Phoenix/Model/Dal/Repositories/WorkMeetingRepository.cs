@@ -22,7 +22,7 @@ namespace Phoenix.Model.Dal.Repositories
 
         public List<WorkMeeting> GetMeetings(DateTime day)
         {
-            return GetMeetings(day.Date, day.Date.AddDays(1));
+            return GetMeetings(day.Date, day.Date);
         }
 
         public List<WorkMeeting> GetMeetings(Patient patient)
@@ -30,9 +30,12 @@ namespace Phoenix.Model.Dal.Repositories
             return GetAllRows().Where(meeting => meeting.Patient == patient).ToList();
         }
 
+        /// <summary>
+        /// The meetings that overlap the days from start to end, the whole end day included.
+        /// </summary>
         public List<WorkMeeting> GetMeetings(DateTime start, DateTime end)
         {
-            return GetAllRows().Where(meeting => meeting.StartDate < end && meeting.EndDate > start).ToList();
+            return GetAllRows().Where(meeting => meeting.StartDate < end.Date.AddDays(1) && meeting.EndDate > start).ToList();
         }
     }
 }

@@ -127,8 +127,10 @@ namespace Phoenix.View.Helpers.Controls
                     dtp_Date.Value = dt;
                     cb_Hours.SelectedItem = dt.Hour;
                     // Boxed ints match list items by value; the minute list holds only 0, 15, 30
-                    // and 45.
-                    cb_Minutes.SelectedItem = dt.Minute;
+                    // and 45. Another minute keeps the current one, as the framework does (Mono
+                    // would leave no minute selected).
+                    if (minutes.Contains(dt.Minute))
+                        cb_Minutes.SelectedItem = dt.Minute;
                 }
             }
         }
