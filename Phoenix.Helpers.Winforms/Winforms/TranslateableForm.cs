@@ -33,7 +33,13 @@ namespace Phoenix.Helpers.Winforms
         {
             foreach (Control control in controls)
             {
-                control.Text = control.Text.Translate();
+                // A text the translation leaves as it is is not set again: setting the text of a
+                // date picker under Mono resets its date to today.
+                string text = control.Text.Translate();
+                if (text != control.Text)
+                {
+                    control.Text = text;
+                }
                 ToolStrip strip = control as ToolStrip;
                 if (strip != null)
                 {

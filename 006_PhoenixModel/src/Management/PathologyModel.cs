@@ -40,7 +40,7 @@ namespace Phoenix.Model.Management
             // one acts on whatever item the presenter holds at that moment.
             this.presenter.Inserted += (sender, e) => this.Repository.Create(this.presenter.ItemToManage);
             this.presenter.Updated += (sender, e) => this.Repository.Update(this.presenter.ItemToManage);
-            this.presenter.Deleted += (sender, e) => this.Repository.Delete(this.presenter.ItemToManage);
+            this.presenter.Deleted += (sender, e) => this.Delete(this.presenter.ItemToManage);
             // A refresh only reloads the list of pathology types. Pathologies themselves are not
             // reloaded here.
             this.presenter.Refreshed += (sender, e) => this.RefreshData();
