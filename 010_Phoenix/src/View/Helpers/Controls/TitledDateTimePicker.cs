@@ -127,8 +127,9 @@ namespace Phoenix.View.Helpers.Controls
                     dtp_Date.Value = dt;
                     cb_Hours.SelectedItem = dt.Hour;
                     // Boxed ints match list items by value; the minute list holds only 0, 15, 30
-                    // and 45.
-                    cb_Minutes.SelectedItem = dt.Minute;
+                    // and 45, so the minute is taken down to its quarter (Mono clears the
+                    // selection for an item not in the list).
+                    cb_Minutes.SelectedItem = dt.Minute - dt.Minute % 15;
                 }
             }
         }
