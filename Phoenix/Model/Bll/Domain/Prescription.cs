@@ -7,6 +7,7 @@ namespace Phoenix.Model.Bll.Domain
     {
         public Prescription()
         {
+            CreationDate = DateTime.Today;
             Remark = string.Empty;
             Drugs = new List<Drug>();
         }
