@@ -81,7 +81,7 @@ namespace Phoenix.View.Input {
             this.llbl_Open.TabIndex = 2;
             this.llbl_Open.TabStop = true;
             this.llbl_Open.Text = "Modify picture...";
-            this.llbl_Open.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+            this.llbl_Open.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.llbl_Open.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbl_Open_LinkClicked);
             // 
             // ofd_OpenFile
