@@ -5,7 +5,7 @@
 // series. X values are dates when a series' XValueType is DateTime (labelled as short dates,
 // the first label on the first date); when every X value is 0 (texts were bound as X) the points
 // are placed one by one and labelled with their texts. The 3D style, X2, Y2, shadow colour and
-// IsSameFontSizeForAllAxes are kept, not drawn.
+// IsSameFontSizeForAllAxes are kept, not drawn. A Column series is drawn as bars.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
@@ -266,6 +266,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     points[i] = new PointF(toX(indexed ? i + 1 : s.Points[i].XValue), toY(s.Points[i].YValue));
                 }
                 Color color = chart.ColorOf(s);
+                if (s.ChartType == SeriesChartType.Column)
+                {
+                    // A bar from zero (or the nearest end of the Y axis) to each point, 0.8 of the
+                    // room of one X step wide.
+                    float width = 0.8f * (toX(1) - toX(0));
+                    float zero = toY(Math.Max(yMin, Math.Min(yMax, 0)));
+                    using (SolidBrush brush = new SolidBrush(color))
+                    {
+                        foreach (PointF point in points)
+                        {
+                            g.FillRectangle(brush, point.X - width / 2, Math.Min(point.Y, zero), width, Math.Abs(zero - point.Y));
+                        }
+                    }
+                    continue;
+                }
                 if (points.Length > 1)
                 {
                     using (Pen pen = Painting.LinePen(color, s.BorderWidth))

@@ -1,8 +1,9 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting, which Mono ships unimplemented: only the members Phoenix calls.
-// A series of points, drawn as a line of BorderWidth pixels in the chart area named by ChartArea
-// (the first area when the name matches none), with a circle at each point when MarkerStyle is
-// Circle. It is listed in the legend named by Legend (the first legend when empty) as LegendText,
-// or as its Name when LegendText is empty. An empty Color takes a colour by the series' position.
+// A series of points, drawn as bars (Column, the default) or as a line of BorderWidth pixels
+// (Line) in the chart area named by ChartArea (the first area when the name matches none), with a
+// circle at each point of a line when MarkerStyle is Circle. It is listed in the legend named by
+// Legend (the first legend when empty) as LegendText, or as its Name when LegendText is empty.
+// An empty Color takes a colour by the series' position.
 using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
@@ -11,7 +12,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         private int borderWidth = 1;
         private string chartArea = string.Empty;
-        private SeriesChartType chartType = SeriesChartType.Line;
+        private SeriesChartType chartType = SeriesChartType.Column;
         private Color color = Color.Empty;
         private string legend = string.Empty;
         private string legendText = string.Empty;
