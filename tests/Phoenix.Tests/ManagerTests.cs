@@ -388,35 +388,37 @@ namespace Phoenix.Tests
             Prescription prescription = new Prescription { Remark = "Twice a day" };
             prescription.Drugs.Add(new Drug { Title = "Aspirin", Type = tablet });
             prescription.Drugs.Add(new Drug { Title = "Ibuprofen", Type = tablet });
+            object user = AppContext.Context["DefaultUser"];
             AppContext.Context["PdfLayoutPath"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PdfLayout.ini");
             AppContext.Context["DefaultUser"] = new User { FirstName = "Ann", LastName = "Smith" };
             // The file the setting names by default, in the working folder.
             string path = Path.GetFullPath("Prescriptions.pdf");
             File.Delete(path);
 
-            // With no PDF viewer to open it, the program says so in a message box once the file
-            // is written; the timer closes that box.
-            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 })
-            {
-                closer.Tick += (sender, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        form.Close();
-                    }
-                };
-                closer.Start();
-                new PrescriptionPdf().BuildPdf(john, prescription);
-            }
-
             try
             {
+                // With no PDF viewer to open it, the program says so in a message box once the
+                // file is written; the timer closes that box.
+                using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    closer.Tick += (sender, e) =>
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            form.Close();
+                        }
+                    };
+                    closer.Start();
+                    new PrescriptionPdf().BuildPdf(john, prescription);
+                }
+
                 string text = PdfText(path);
                 Assert.Contains("Aspirin", text);
                 Assert.Contains("Ibuprofen", text);
             }
             finally
             {
+                AppContext.Context["DefaultUser"] = user;
                 File.Delete(path);
             }
         }
