@@ -23,7 +23,10 @@ namespace Phoenix.Helpers.Misc
             }
         }
 
-        public static Image GetThumbnailImage(this Image image, int width, int height)
+        /// <summary>
+        /// A thumbnail of the given size, height first as the callers give it.
+        /// </summary>
+        public static Image GetThumbnailImage(this Image image, int height, int width)
         {
             return image.GetThumbnailImage(width, height, () => false, IntPtr.Zero);
         }
