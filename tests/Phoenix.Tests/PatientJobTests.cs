@@ -10,6 +10,7 @@ using Phoenix.Model.Management;
 using Phoenix.Model.Search;
 using Phoenix.Presenter.Interfaces;
 using Phoenix.Presenter.Interfaces.Searcher;
+using Phoenix.Presenter.Search.Criterion;
 using Phoenix.Presenter.Sessions;
 using Phoenix.View;
 using Phoenix.View.Frame;
@@ -125,6 +126,23 @@ namespace Phoenix.Tests
             view.Criterion = new Patient { DateOfBirth = DateTime.Today, InscriptionDate = DateTime.Today.AddDays(-1) };
             Assert.False(searcher.ValidateData());
             Assert.NotNull(view.InscriptionError);
+        }
+
+        [Fact]
+        public void ACriterionInErrorKeepsItsRowInTheSearchBox()
+        {
+            using (Form form = new Form())
+            {
+                TextCriterion lastName = new TextCriterion { IsActivated = true };
+                form.Controls.Add(lastName);
+                form.Show();
+
+                lastName.SetError("Please enter a value!");
+
+                TableLayoutPanel table = lastName.Controls.OfType<TableLayoutPanel>().Single();
+                Assert.All(table.Controls.Cast<Control>(), control => Assert.Equal(0, table.GetPositionFromControl(control).Row));
+                Assert.True(table.Height >= lastName.ClientSize.Height);
+            }
         }
 
         [Fact]

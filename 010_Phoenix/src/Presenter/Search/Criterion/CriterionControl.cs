@@ -160,6 +160,17 @@ namespace Phoenix.Presenter.Search.Criterion
 			// The error icon is attached to the 1-pixel label in the fixed 23-pixel last column.
 			// This puts the icon to the right of the input rather than over it.
 			this.ep_error.SetError(lbl_ErrorProvider, message);
+			// Mono draws the icon in a control of its own that it adds to the label's parent; in
+			// the table it would take a second row and squash this one, so it goes on top of it.
+			foreach (Control icon in tlp_General.Controls)
+			{
+				if (tlp_General.GetPositionFromControl(icon).Row > 0)
+				{
+					Controls.Add(icon);
+					icon.BringToFront();
+					break;
+				}
+			}
 		}
 
 		/// <summary>
