@@ -19,7 +19,15 @@ namespace Phoenix.Model.Dal.Repositories
         /// </summary>
         public List<Meeting> GetMeetings(DateTime start, DateTime end)
         {
-            return GetAllRows().Where(meeting => meeting.StartDate < end.Date.AddDays(1) && meeting.EndDate > start).ToList();
+            return GetAllRows().Where(meeting => Overlaps(meeting, start, end)).ToList();
+        }
+
+        /// <summary>
+        /// True when the meeting overlaps the days from start to end, the whole end day included.
+        /// </summary>
+        internal static bool Overlaps(Meeting meeting, DateTime start, DateTime end)
+        {
+            return meeting.StartDate < end.Date.AddDays(1) && meeting.EndDate > start;
         }
     }
 }

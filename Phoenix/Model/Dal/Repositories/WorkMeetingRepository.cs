@@ -35,7 +35,7 @@ namespace Phoenix.Model.Dal.Repositories
         /// </summary>
         public List<WorkMeeting> GetMeetings(DateTime start, DateTime end)
         {
-            return GetAllRows().Where(meeting => meeting.StartDate < end.Date.AddDays(1) && meeting.EndDate > start).ToList();
+            return GetAllRows().Where(meeting => MeetingRepository.Overlaps(meeting, start, end)).ToList();
         }
     }
 }
