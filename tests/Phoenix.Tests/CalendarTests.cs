@@ -10,7 +10,6 @@ using Phoenix.Model.Core.Management;
 using Phoenix.Model.Dal;
 using Phoenix.Presenter.Interfaces;
 using Phoenix.View.Helpers;
-using UglyToad.PdfPig;
 using Xunit;
 using AppContext = Phoenix.Presenter.AppContext;
 
@@ -162,35 +161,21 @@ namespace Phoenix.Tests
             Directory.CreateDirectory(folder);
             string current = Environment.CurrentDirectory;
             Environment.CurrentDirectory = folder;
-            // Without a PDF viewer the program warns in a message box; the timer closes it.
-            Timer closer = new Timer { Interval = 200 };
-            closer.Tick += delegate
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    form.Close();
-                }
-            };
-            closer.Start();
             try
             {
-                new NextMeetingsPdf().BuildPdf(Stored(jane));
+                RunClosingMessageBoxes(() => new NextMeetingsPdf().BuildPdf(Stored(jane)));
             }
             finally
             {
-                closer.Dispose();
                 Environment.CurrentDirectory = current;
             }
 
-            using (PdfDocument pdf = PdfDocument.Open(Path.Combine(folder, "MeetingHistory.pdf")))
-            {
-                string text = string.Join(" ", pdf.GetPages().SelectMany(page => page.GetWords()).Select(word => word.Text));
-                // The narrow From column puts the time under the date.
-                Assert.Contains(DateTime.Today.AddDays(3).ToString("dd/MM/yyyy"), text);
-                Assert.Contains("09:00", text);
-                Assert.Contains("Blood test", text);
-                Assert.DoesNotContain("Old visit", text);
-            }
+            string text = PdfText(Path.Combine(folder, "MeetingHistory.pdf"));
+            // The narrow From column puts the time under the date.
+            Assert.Contains(DateTime.Today.AddDays(3).ToString("dd/MM/yyyy"), text);
+            Assert.Contains("09:00", text);
+            Assert.Contains("Blood test", text);
+            Assert.DoesNotContain("Old visit", text);
             Directory.Delete(folder, true);
         }
     }

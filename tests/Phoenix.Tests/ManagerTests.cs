@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
-using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Phoenix.Helpers.Misc;
@@ -397,20 +394,7 @@ namespace Phoenix.Tests
 
             try
             {
-                // With no PDF viewer to open it, the program says so in a message box once the
-                // file is written; the timer closes that box.
-                using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 })
-                {
-                    closer.Tick += (sender, e) =>
-                    {
-                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                        {
-                            form.Close();
-                        }
-                    };
-                    closer.Start();
-                    new PrescriptionPdf().BuildPdf(john, prescription);
-                }
+                RunClosingMessageBoxes(() => new PrescriptionPdf().BuildPdf(john, prescription));
 
                 string text = PdfText(path);
                 Assert.Contains("Aspirin", text);
@@ -443,54 +427,6 @@ namespace Phoenix.Tests
             stored.Remove(storedEvent);
             box.Save();
             Assert.Empty(StoredJohn().Pathologies);
-        }
-
-        /// <summary>
-        /// The text of a PDF written by the renderer: its streams are deflated, and its strings
-        /// hold glyph numbers that the font's ToUnicode map turns back into characters.
-        /// </summary>
-        private static string PdfText(string path)
-        {
-            Encoding latin1 = Encoding.GetEncoding("ISO-8859-1");
-            string pdf = latin1.GetString(File.ReadAllBytes(path));
-            List<string> streams = new List<string>();
-            foreach (Match match in Regex.Matches(pdf, @"stream\r?\n(.*?)\r?\nendstream", RegexOptions.Singleline))
-            {
-                try
-                {
-                    // Two bytes of zlib header come before the deflated data.
-                    using (DeflateStream deflate = new DeflateStream(new MemoryStream(latin1.GetBytes(match.Groups[1].Value), 2, match.Groups[1].Length - 2), CompressionMode.Decompress))
-                    using (StreamReader reader = new StreamReader(deflate, latin1))
-                    {
-                        streams.Add(reader.ReadToEnd());
-                    }
-                }
-                catch (InvalidDataException)
-                {
-                }
-            }
-
-            Dictionary<int, char> glyphs = new Dictionary<int, char>();
-            foreach (Match range in streams.SelectMany(stream => Regex.Matches(stream, @"<([0-9A-F]{4})><([0-9A-F]{4})><([0-9A-F]{4})>").Cast<Match>()))
-            {
-                int first = Convert.ToInt32(range.Groups[1].Value, 16);
-                for (int glyph = first; glyph <= Convert.ToInt32(range.Groups[2].Value, 16); glyph++)
-                {
-                    glyphs[glyph] = (char)(Convert.ToInt32(range.Groups[3].Value, 16) + glyph - first);
-                }
-            }
-
-            StringBuilder text = new StringBuilder();
-            foreach (Match shown in streams.SelectMany(stream => Regex.Matches(stream, @"<([0-9A-F]+)>\s*Tj").Cast<Match>()))
-            {
-                string hex = shown.Groups[1].Value;
-                for (int i = 0; i + 4 <= hex.Length; i += 4)
-                {
-                    text.Append(glyphs[Convert.ToInt32(hex.Substring(i, 4), 16)]);
-                }
-                text.AppendLine();
-            }
-            return text.ToString();
         }
     }
 }

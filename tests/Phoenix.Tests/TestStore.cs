@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using UglyToad.PdfPig;
 using Phoenix.Model.Dal;
 using Xunit;
 using AppContext = Phoenix.Presenter.AppContext;
@@ -21,6 +24,37 @@ namespace Phoenix.Tests
         }
 
         protected string StorePath { get; private set; }
+
+        /// <summary>
+        /// Runs a job that writes a PDF document: with no PDF viewer to open it, the program says
+        /// so in a message box, which a timer closes.
+        /// </summary>
+        protected static void RunClosingMessageBoxes(Action job)
+        {
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Close();
+                    }
+                };
+                closer.Start();
+                job();
+            }
+        }
+
+        /// <summary>
+        /// The words of a PDF document, separated by spaces.
+        /// </summary>
+        protected static string PdfText(string path)
+        {
+            using (PdfDocument pdf = PdfDocument.Open(path))
+            {
+                return string.Join(" ", pdf.GetPages().SelectMany(page => page.GetWords()).Select(word => word.Text));
+            }
+        }
 
         public void Dispose()
         {
