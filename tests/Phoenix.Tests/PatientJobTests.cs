@@ -9,11 +9,13 @@ using Phoenix.Model.Dal;
 using Phoenix.Model.Management;
 using Phoenix.Model.Search;
 using Phoenix.Presenter.Interfaces;
+using Phoenix.Presenter.Interfaces.Manager;
 using Phoenix.Presenter.Interfaces.Searcher;
 using Phoenix.Presenter.Search.Criterion;
 using Phoenix.Presenter.Sessions;
 using Phoenix.View;
 using Phoenix.View.Frame;
+using Phoenix.View.Helpers.Controls;
 using Phoenix.View.Management;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
@@ -89,15 +91,18 @@ namespace Phoenix.Tests
                 Assert.True(box.Visible);
 
                 lastName.Text = "doe";
-                Find<TextBox>(box, "tb_FirstName").Text = "John";
+                Find<TextBox>(box, "tb_FirstName").Text = "Jane";
                 box.ValidateChildren();
+                // The user clicks Female: Male, which the binding reads, never takes the focus.
+                Find<RadioButton>(box, "rb_Female").Checked = true;
                 Find<Button>(box, "btn_Add").PerformClick();
             }
 
             DataStore.Open(StorePath);
             Patient stored = Assert.Single(patients.GetAllRows());
-            Assert.Equal("John", stored.FirstName);
+            Assert.Equal("Jane", stored.FirstName);
             Assert.Equal("DOE", stored.LastName);
+            Assert.False(stored.IsMale);
             Assert.Equal(DateTime.Today, stored.InscriptionDate);
         }
 
@@ -105,6 +110,29 @@ namespace Phoenix.Tests
         {
             ErrorProvider errors = (ErrorProvider)box.GetType().GetField("ep_Error", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
             return errors.GetError(control);
+        }
+
+        [Fact]
+        public void TheRecordSavesTheFieldBeingTyped()
+        {
+            Patient john = Store("John", "DOE", new DateTime(1980, 1, 2));
+            GuiManager.Initialize();
+            AppContext.SessionPlugins = new IManager[0];
+            Session session = new Session(john);
+            using (Form record = (Form)session.Managers.OfType<IPatientManagerPresenter>().Single())
+            {
+                record.Show();
+                TextBox postalCode = Find<TitledTextBox>(record, "ttb_PostalCode").Controls.Find("textBox", true).OfType<TextBox>().Single();
+                TabControl contact = Find<TabControl>(record, "tc_Contact");
+                contact.SelectedTab = contact.TabPages["tp_Address"];
+                postalCode.Select();
+                postalCode.Text = "75001";
+                Find<ToolStrip>(record, "ts_Tools").Items["tsb_Save"].PerformClick();
+            }
+            session.Close();
+
+            DataStore.Open(StorePath);
+            Assert.Equal("75001", patients.GetAllRows().Single().Address.PostalCode);
         }
 
         [Fact]

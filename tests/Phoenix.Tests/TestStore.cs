@@ -58,8 +58,11 @@ namespace Phoenix.Tests
 
         public void Dispose()
         {
-            // The sessions a test opened stop listening to the data changes of the next tests.
-            typeof(AppContext).GetField("DataChanged", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            // The sessions and side menus a test opened stop listening to the changes of the next tests.
+            foreach (string name in new[] { "DataChanged", "SessionUpdated" })
+            {
+                typeof(AppContext).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            }
             File.Delete(StorePath);
         }
     }

@@ -326,6 +326,11 @@ namespace Phoenix.View.Management
 
         private void tsb_Save_Click(object sender, EventArgs e)
         {
+            // The toolbar button takes no focus: the fields are validated here, so the binding of
+            // the one being typed writes it to the patient before the save (Mono does not
+            // implement Validate, which would take the active control alone).
+            ValidateChildren();
+
             // A combo box with no selection leaves the existing Insurance, Reputation or Practice
             // unchanged. Clearing a selection does not clear the value on the patient.
             if (tcb_Insurance.SelectedItem is Insurance)

@@ -120,6 +120,8 @@ namespace Phoenix.View.Management
             // The date is copied from the picker here, including its time of day, because the
             // picker has no data binding.
             patient.DateOfBirth = dtp_DOB.Value;
+            // The sex is read here too: the binding of Male writes only when Male loses focus.
+            patient.IsMale = rb_Male.Checked;
             Inserted.Raise(this, new EventArgs<Patient>(patient));
             return true;
         }
@@ -137,8 +139,8 @@ namespace Phoenix.View.Management
 			// patient before OnInserted reads it.
 			tb_FirstName.DataBindings.Add("Text", patient, "FirstName");
 			tb_LastName.DataBindings.Add("Text", patient, "LastName");
-			// Only the Male button is bound. The two buttons share a panel, so checking Female
-			// clears Male and sets IsMale to false.
+			// Only the Male button is bound, and it writes only when Male itself validates, so
+			// checking Female never reaches the patient: OnInserted reads the choice instead.
 			rb_Male.DataBindings.Add("Checked", patient, "IsMale");
 		}
 
