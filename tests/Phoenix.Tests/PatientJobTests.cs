@@ -67,9 +67,8 @@ namespace Phoenix.Tests
             return patient;
         }
 
-        private static SideMenu ShowSideMenu()
+        internal static SideMenu ShowSideMenu()
         {
-            GuiManager.Initialize();
             AppContext.SessionPlugins = new IManager[0];
             AppContext.Context.Remove("SideMenu");
             SideMenu sideMenu = new SideMenu(new DockPanel());
@@ -116,7 +115,6 @@ namespace Phoenix.Tests
         public void TheRecordSavesTheFieldBeingTyped()
         {
             Patient john = Store("John", "DOE", new DateTime(1980, 1, 2));
-            GuiManager.Initialize();
             AppContext.SessionPlugins = new IManager[0];
             Session session = new Session(john);
             using (Form record = (Form)session.Managers.OfType<IPatientManagerPresenter>().Single())

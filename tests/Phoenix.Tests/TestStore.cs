@@ -17,6 +17,12 @@ namespace Phoenix.Tests
     /// </summary>
     public abstract class TestStore : IDisposable
     {
+        static TestStore()
+        {
+            // As the program's start, once: a second configuration leaves each view without a default.
+            Phoenix.View.GuiManager.Initialize();
+        }
+
         protected TestStore()
         {
             StorePath = Path.Combine(Path.GetTempPath(), "phoenix-test-" + Guid.NewGuid() + ".xml");

@@ -47,7 +47,8 @@ namespace Phoenix.View.Frame {
         ToolStripSeparator toolStripSeparator1;
         ToolStripMenuItem tsmi_InsertPatient;
         ToolStripMenuItem tsmi_LogFrame;
-        readonly ListViewLogFrame listViewLogs = new ListViewLogFrame();
+        // Closing its tab hides the frame, so View > Log frame can show it again.
+        readonly ListViewLogFrame listViewLogs = new ListViewLogFrame { HideOnClose = true };
         ToolStripMenuItem tsmi_AddReputation;
         ToolStripMenuItem tsmi_AddInsurance;
         ToolStripMenuItem tsmi_Addpractice;
@@ -1059,6 +1060,7 @@ namespace Phoenix.View.Frame {
                 // Session
                 this.tsmi_CloseSession.ShortcutKeys = shortcutConfiguration.Session_CloseSession;
                 this.tsmi_OpenSession.ShortcutKeys = shortcutConfiguration.Session_OpenSession;
+                this.tsmi_DeletePatient.ShortcutKeys = shortcutConfiguration.Session_DeletePatient;
                 // File
                 this.tsmi_Configuration.ShortcutKeys = shortcutConfiguration.File_Configuration;
                 this.tsmi_Quit.ShortcutKeys = shortcutConfiguration.File_Quit;

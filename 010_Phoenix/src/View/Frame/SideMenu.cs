@@ -276,7 +276,8 @@ namespace Phoenix.View.Frame
             // Every SessionUpdated causes a full RefreshGui, which reloads all managers' data.
             AppContext.Context.Add("SideMenu", this);
             AppContext.SessionUpdated += (sender2, e2) => this.RefreshGui();
-            calendarBox = new CalendarBox();
+            // Closing its tab hides the calendar, so the Meetings button can show it again.
+            calendarBox = new CalendarBox { HideOnClose = true };
             SessionsCollection = new SessionCollection();
 
             this.Text = Translator.Translate("Side menu");      // I18N

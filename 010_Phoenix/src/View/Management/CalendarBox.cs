@@ -409,13 +409,13 @@ namespace Phoenix.View.Management
 
         private void tsmi_ContextAddPatientMeeting_Click(object sender, EventArgs e)
         {
-            //Create new patient meeting from current selection.
-            CreateMeeting(c_Calendar.SelectedElementStart.Date, c_Calendar.SelectedElementEnd.Date);
+            //Create new patient meeting from current selection, to the end of its last row.
+            CreateMeeting(c_Calendar.SelectedElementStart.Date, c_Calendar.SelectedElementEnd.Date.AddMinutes((int)c_Calendar.TimeScale));
         }
 
         private void tsmi_ContextAddPersonalMeeting_Click(object sender, EventArgs e)
         {
-            CreatePersonalMeeting(c_Calendar.SelectedElementStart.Date, c_Calendar.SelectedElementEnd.Date);
+            CreatePersonalMeeting(c_Calendar.SelectedElementStart.Date, c_Calendar.SelectedElementEnd.Date.AddMinutes((int)c_Calendar.TimeScale));
         }
 
         private void tsmi_PatientMeeting_Click(object sender, EventArgs e)

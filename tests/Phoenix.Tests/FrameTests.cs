@@ -1,0 +1,132 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Phoenix.Model.Bll.Domain;
+using Phoenix.Model.Bll.Interface;
+using Phoenix.Model.Dal;
+using Phoenix.View.Configuration;
+using Phoenix.View.Frame;
+using Phoenix.View.Input;
+using Phoenix.View.Management;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using Calendar = System.Windows.Forms.Calendar.Calendar;
+
+namespace Phoenix.Tests
+{
+    /// <summary>
+    /// The main window's frames: the agenda and the log frame shown again after their tab is
+    /// closed, the agenda's context menu, and the configured shortcuts.
+    /// </summary>
+    public class FrameTests : TestStore
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static void Raise(Control control, string method, MouseEventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// Closes a docked window as the user does, with the close button of its tab strip.
+        /// </summary>
+        private static void CloseByItsTab(DockContent content)
+        {
+            Control strip = content.Parent.Parent.Parent.Controls.Cast<Control>().Single(control => control.GetType().Name == "DockStrip");
+            Raise(strip, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, strip.Width - strip.Height / 2, strip.Height / 2, 0));
+        }
+
+        [Fact]
+        public void TheCalendarAndTheLogFrameShowAgainAfterTheirTabIsClosed()
+        {
+            using (SideMenu sideMenu = PatientJobTests.ShowSideMenu())
+            {
+                Ascend.Windows.Forms.NavigationPane pane = Field<Ascend.Windows.Forms.NavigationPane>(sideMenu, "nav_SideMenu");
+                pane.SelectNavigationPage(Field<Ascend.Windows.Forms.NavigationPanePage>(sideMenu, "nMeetings"));
+                CalendarBox calendar = Field<CalendarBox>(sideMenu, "calendarBox");
+                CloseByItsTab(calendar);
+
+                pane.SelectNavigationPage(Field<Ascend.Windows.Forms.NavigationPanePage>(sideMenu, "nSessions"));
+                pane.SelectNavigationPage(Field<Ascend.Windows.Forms.NavigationPanePage>(sideMenu, "nMeetings"));
+                Assert.False(calendar.IsDisposed);
+                Assert.False(calendar.IsHidden);
+            }
+
+            using (PhoenixMain main = new PhoenixMain())
+            {
+                ListViewLogFrame logs = Field<ListViewLogFrame>(main, "listViewLogs");
+                logs.Show(Field<DockPanel>(main, "dockPanel"));
+                CloseByItsTab(logs);
+
+                Field<ToolStripMenuItem>(main, "tsmi_LogFrame").PerformClick();
+                Assert.False(logs.IsDisposed);
+                Assert.False(logs.IsHidden);
+            }
+        }
+
+        [Fact]
+        public void AMeetingAddedOnASelectionEndsAtTheEndOfItsLastRow()
+        {
+            using (CalendarBox box = new CalendarBox())
+            {
+                box.Show();
+                Calendar calendar = Field<Calendar>(box, "c_Calendar");
+                Raise(calendar, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, calendar.Width / 2, calendar.Height / 2, 0));
+                DateTime start = calendar.SelectedElementStart.Date;
+
+                using (Timer ok = new Timer { Interval = 100 })
+                {
+                    // OK on the meeting input, then any message it shows and the input itself are cancelled.
+                    ok.Tick += (sender, e) =>
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form != box).ToList())
+                        {
+                            if (form is PersonalMeetingInput && ok.Tag == null)
+                            {
+                                ok.Tag = form;
+                                form.BeginInvoke(new Action(form.Controls.Find("btn_OK", true).OfType<Button>().Single().PerformClick));
+                            }
+                            else
+                            {
+                                form.DialogResult = DialogResult.Cancel;
+                            }
+                        }
+                    };
+                    ok.Start();
+                    Field<ToolStripMenuItem>(box, "tsmi_ContextAddPersonalMeeting").PerformClick();
+                }
+
+                Meeting meeting = Assert.Single(RepositoryFactory.Get<IMeetingRepository>().GetAllRows());
+                Assert.Equal(start, meeting.StartDate);
+                Assert.Equal(start.AddMinutes(30), meeting.EndDate);
+            }
+        }
+
+        [Fact]
+        public void TheConfiguredDeletePatientShortcutReachesItsMenu()
+        {
+            ShortcutConfiguration shortcuts = new ShortcutConfiguration();
+            shortcuts.Load();
+            Keys deletePatient = shortcuts.Session_DeletePatient;
+            try
+            {
+                shortcuts.Session_DeletePatient = Keys.Control | Keys.F9;
+                shortcuts.CommitChanges();
+                using (PhoenixMain main = new PhoenixMain())
+                {
+                    typeof(PhoenixMain).GetMethod("RefreshShortcuts", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+                    Assert.Equal(Keys.Control | Keys.F9, Field<ToolStripMenuItem>(main, "tsmi_DeletePatient").ShortcutKeys);
+                }
+            }
+            finally
+            {
+                shortcuts.Session_DeletePatient = deletePatient;
+                shortcuts.CommitChanges();
+            }
+        }
+    }
+}
