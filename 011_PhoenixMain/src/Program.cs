@@ -58,7 +58,11 @@ namespace Phoenix.Main
 			AppContext.Context["PdfLayoutPath"] = Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["PdfLayoutPath"]);
 			DataStore.Open(ConfigurationManager.AppSettings["DataFile"]);
 			GuiManager.Initialize();
-			AppContext.SessionPlugins = new PluginManager(AppContext.PluginRepositoryPath).GetSessionPlugins();
+			PluginManager pluginManager = new PluginManager(AppContext.PluginRepositoryPath);
+			AppContext.SessionPlugins = pluginManager.GetSessionPlugins();
+			// Each session gets plug-ins of its own: this handler runs before the main window's,
+			// which creates the session.
+			AppContext.SessionLoading += (sender, e) => AppContext.SessionPlugins = pluginManager.GetSessionPlugins();
 			phoenixMain.LoadPlugins();
 		}
 		#endregion

@@ -1,13 +1,21 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using ICSharpCode.SharpZipLib.Zip;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Plugins.Core;
 using Phoenix.Plugins.Core.Exceptions;
+using Phoenix.Model.Bll.Interface;
+using Phoenix.Model.Dal;
 using Phoenix.Presenter.Interfaces;
+using Phoenix.Presenter.Sessions;
 using Phoenix.View.Frame;
+using StructureMap;
 using Xunit;
+using AppContext = Phoenix.Presenter.AppContext;
 
 namespace Phoenix.Tests
 {
@@ -36,7 +44,7 @@ namespace Phoenix.Tests
         public void ShutDown() { }
     }
 
-    public class PluginTests : IDisposable
+    public class PluginTests : TestStore, IDisposable
     {
         private const string Descriptor = "<plugin><name>Sample</name><version>1.0</version><description>Adds a menu</description>"
                                           + "<valid from=\"2026-01-01\" to=\"2027-12-31\" /><file>Sample.dll</file><directory>Sample</directory></plugin>";
@@ -50,8 +58,9 @@ namespace Phoenix.Tests
             manager = new PluginManager(Path.Combine(folder, "Plugins"));
         }
 
-        public void Dispose()
+        public new void Dispose()
         {
+            base.Dispose();
             Directory.Delete(folder, true);
         }
 
@@ -135,6 +144,40 @@ namespace Phoenix.Tests
             }
             // The plug-in's assembly is loaded from the plug-in folder, apart from this one.
             Assert.Contains(typeof(SampleManager).FullName, manager.GetSessionPlugins().Select(plugin => plugin.GetType().FullName));
+        }
+
+        [Fact]
+        public void EachSessionTheStartOpensHoldsASessionPluginOfItsOwn()
+        {
+            manager.Install(SamplePackage());
+            // The start's settings: Mono builds AppSettings anew at each read, from the configuration it keeps.
+            ConfigurationManager.AppSettings.Get("DataFile");
+            object configuration = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            KeyValueConfigurationCollection settings = ((Configuration)configuration.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(configuration)).AppSettings.Settings;
+            settings.Add("PluginRepository", Path.Combine(folder, "Plugins"));
+            settings.Add("PdfLayoutPath", "PdfLayout.ini");
+            settings.Add("DataFile", StorePath);
+            // The start configures the views, once in a program's life: it gets a container of its own.
+            typeof(ObjectFactory).GetField("container", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new Container());
+            List<Session> sessions = new List<Session>();
+            using (PhoenixMain main = new PhoenixMain())
+            {
+                typeof(PhoenixMain).Assembly.GetType("Phoenix.Main.Program").GetMethod("Load", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { main });
+                // As the main window does once logged in.
+                AppContext.SessionLoading += (sender, e) => sessions.Add(new Session(e.Data));
+                foreach (string name in new[] { "Clara", "Hans" })
+                {
+                    Patient patient = new Patient { FirstName = name, LastName = "Doe", DateOfBirth = new DateTime(1980, 1, 2) };
+                    RepositoryFactory.Get<IPatientRepository>().Create(patient);
+                    AppContext.NotifySessionLoading(patient);
+                }
+            }
+
+            IManager[] plugins = sessions.Select(session => session.Managers.Single(plugin => plugin.GetType().FullName == typeof(SampleManager).FullName)).ToArray();
+            Assert.NotSame(plugins[0], plugins[1]);
+            Assert.Equal(new[] { "Clara", "Hans" }, plugins.Select(plugin => plugin.Patient.FirstName));
+            sessions.ForEach(session => session.Close());
+            settings.Clear();
         }
     }
 }

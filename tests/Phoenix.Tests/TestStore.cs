@@ -64,8 +64,8 @@ namespace Phoenix.Tests
 
         public void Dispose()
         {
-            // The sessions and side menus a test opened stop listening to the changes of the next tests.
-            foreach (string name in new[] { "DataChanged", "SessionUpdated" })
+            // The sessions, side menus and starts a test opened stop listening to the next tests.
+            foreach (string name in new[] { "DataChanged", "SessionUpdated", "SessionLoading" })
             {
                 typeof(AppContext).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             }

@@ -93,9 +93,9 @@ namespace Phoenix.Presenter.Sessions
             //Other managers...
             foreach (IManager pm2 in AppContext.SessionPlugins)
             {
-                // Plugins come from AppContext.SessionPlugins as shared instances, so each new
-                // session assigns its own patient to the same objects. If no plugins were
-                // configured the array is null and this loop throws.
+                // Plugins come from AppContext.SessionPlugins, which the start fills with new
+                // instances before each session is loaded, so each session sets the patient of its
+                // own. If no plugins were configured the array is null and this loop throws.
                 pm2.Patient = patient;
                 Managers.Add(pm2);
             }
