@@ -107,8 +107,7 @@ namespace Phoenix.Tests
 
         private static string GetError(Form box, Control control)
         {
-            ErrorProvider errors = (ErrorProvider)box.GetType().GetField("ep_Error", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
-            return errors.GetError(control);
+            return Field<ErrorProvider>(box, "ep_Error").GetError(control);
         }
 
         [Fact]

@@ -52,6 +52,14 @@ namespace Phoenix.Tests
         }
 
         /// <summary>
+        /// A private field of a form, e.g. one of its controls.
+        /// </summary>
+        protected static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>
         /// The words of a PDF document, separated by spaces.
         /// </summary>
         protected static string PdfText(string path)
