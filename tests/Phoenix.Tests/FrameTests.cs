@@ -21,11 +21,6 @@ namespace Phoenix.Tests
     /// </summary>
     public class FrameTests : TestStore
     {
-        private static void Raise(Control control, string method, MouseEventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
-
         /// <summary>
         /// Closes a docked window as the user does, with the close button of its tab strip.
         /// </summary>

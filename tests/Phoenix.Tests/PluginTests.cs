@@ -4,6 +4,7 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Plugins.Core;
@@ -146,8 +147,11 @@ namespace Phoenix.Tests
             Assert.Contains(typeof(SampleManager).FullName, manager.GetSessionPlugins().Select(plugin => plugin.GetType().FullName));
         }
 
-        [Fact]
-        public void EachSessionTheStartOpensHoldsASessionPluginOfItsOwn()
+        /// <summary>
+        /// Starts the program as Program.Load does, with the sample plug-in installed, lets open
+        /// load its sessions in the side menu, and gives each session's sample plug-in.
+        /// </summary>
+        private IManager[] StartAndOpen(Action<SideMenu> open)
         {
             manager.Install(SamplePackage());
             // The start's settings: Mono builds AppSettings anew at each read, from the configuration it keeps.
@@ -159,25 +163,58 @@ namespace Phoenix.Tests
             settings.Add("DataFile", StorePath);
             // The start configures the views, once in a program's life: it gets a container of its own.
             typeof(ObjectFactory).GetField("container", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new Container());
-            List<Session> sessions = new List<Session>();
+            List<Session> sessions;
             using (PhoenixMain main = new PhoenixMain())
             {
                 typeof(PhoenixMain).Assembly.GetType("Phoenix.Main.Program").GetMethod("Load", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { main });
-                // As the main window does once logged in.
-                AppContext.SessionLoading += (sender, e) => sessions.Add(new Session(e.Data));
-                foreach (string name in new[] { "Clara", "Hans" })
+                using (SideMenu sideMenu = PatientJobTests.ShowSideMenu())
                 {
-                    Patient patient = new Patient { FirstName = name, LastName = "Doe", DateOfBirth = new DateTime(1980, 1, 2) };
-                    RepositoryFactory.Get<IPatientRepository>().Create(patient);
-                    AppContext.NotifySessionLoading(patient);
+                    // As the main window does once logged in.
+                    AppContext.SessionLoading += (sender, e) => sideMenu.Add(new Session(e.Data));
+                    open(sideMenu);
+                    sessions = sideMenu.SessionsCollection.ToList();
                 }
             }
+            settings.Clear();
+            sessions.ForEach(session => session.Close());
+            return sessions.Select(session => session.Managers.Single(plugin => plugin.GetType().FullName == typeof(SampleManager).FullName)).ToArray();
+        }
 
-            IManager[] plugins = sessions.Select(session => session.Managers.Single(plugin => plugin.GetType().FullName == typeof(SampleManager).FullName)).ToArray();
+        private static Patient Store(string firstName)
+        {
+            Patient patient = new Patient { FirstName = firstName, LastName = "Doe", DateOfBirth = new DateTime(1980, 1, 2) };
+            RepositoryFactory.Get<IPatientRepository>().Create(patient);
+            return patient;
+        }
+
+        [Fact]
+        public void EachSessionTheStartOpensHoldsASessionPluginOfItsOwn()
+        {
+            IManager[] plugins = StartAndOpen(sideMenu => {
+                AppContext.NotifySessionLoading(Store("Clara"));
+                AppContext.NotifySessionLoading(Store("Hans"));
+            });
+
             Assert.NotSame(plugins[0], plugins[1]);
             Assert.Equal(new[] { "Clara", "Hans" }, plugins.Select(plugin => plugin.Patient.FirstName));
-            sessions.ForEach(session => session.Close());
-            settings.Clear();
+        }
+
+        [Fact]
+        public void ASessionOpenedFromTheDaysMeetingsHoldsASessionPluginOfItsOwn()
+        {
+            IManager[] plugins = StartAndOpen(sideMenu => {
+                AppContext.NotifySessionLoading(Store("Clara"));
+                WorkMeeting meeting = new WorkMeeting { StartDate = DateTime.Today.AddHours(9), EndDate = DateTime.Today.AddHours(10) };
+                Store("Hans").Add(meeting);
+                RepositoryFactory.Get<IWorkMeetingRepository>().Create(meeting);
+                sideMenu.Select(SideMenu.NavigationPane.Meetings);
+                ListView today = (ListView)sideMenu.Controls.Find("lv_Today", true).First();
+                today.Items[0].Selected = true;
+                Raise(today, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            });
+
+            Assert.NotSame(plugins[0], plugins[1]);
+            Assert.Equal(new[] { "Clara", "Hans" }, plugins.Select(plugin => plugin.Patient.FirstName));
         }
     }
 }

@@ -60,6 +60,14 @@ namespace Phoenix.Tests
         }
 
         /// <summary>
+        /// Raises a control's mouse event as the user's mouse does.
+        /// </summary>
+        protected static void Raise(Control control, string method, MouseEventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
         /// The words of a PDF document, separated by spaces.
         /// </summary>
         protected static string PdfText(string path)
@@ -73,7 +81,7 @@ namespace Phoenix.Tests
         public void Dispose()
         {
             // The sessions, side menus and starts a test opened stop listening to the next tests.
-            foreach (string name in new[] { "DataChanged", "SessionUpdated", "SessionLoading" })
+            foreach (string name in new[] { "DataChanged", "SessionUpdated", "SessionLoading", "MeetingsUpdated" })
             {
                 typeof(AppContext).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             }

@@ -238,14 +238,12 @@ namespace Phoenix.View.Frame
         }
 
         /// <summary>
-        /// Selecting a patient inside a session opens a new session for that patient; Add warns if
-        /// one exists already.
+        /// Selecting a patient inside a session opens a new session for that patient, as Open
+        /// session does; Add warns if one exists already.
         /// </summary>
         private void session_PatientSelected(object sender, EventArgs<Patient> e)
         {
-            Session session = new Phoenix.Presenter.Sessions.Session(e.Data);
-
-            Add(session);
+            AppContext.NotifySessionLoading(e.Data);
         }
 
         /// <summary>

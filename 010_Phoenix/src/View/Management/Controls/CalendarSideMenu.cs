@@ -78,13 +78,13 @@ namespace Phoenix.View.Management.Controls
             lv_Today.Enabled = true;
         }
 
-        private void LoadSession(Session session)
+        private void LoadSession(Patient patient)
         {
             // The SideMenu must already be registered under the "SideMenu" key.
             SideMenu sideMenu = AppContext.Context["SideMenu"] as SideMenu;
             Contracts.Assert.IsNotNull(sideMenu, "sideMenu", "The AppContext is not configured correctly: SideMenu is not set.");
 
-            sideMenu.Add(session);
+            AppContext.NotifySessionLoading(patient);
             sideMenu.Select(SideMenu.NavigationPane.Sessions);
         }
 
@@ -151,8 +151,7 @@ namespace Phoenix.View.Management.Controls
                 return;
             }
             
-            Session session = new Session(patient);
-            LoadSession(session);
+            LoadSession(patient);
         }
 
         private void mv_MonthView_SelectionChanged(object sender, EventArgs e)
