@@ -158,6 +158,9 @@ namespace Phoenix.Gui.Configuration
       Session_OpenSession = State.Session_OpenSession;
       Session_QuickInsertPatient = State.Session_QuickInsertPatient;
       Session_InsertPatient = State.Session_InsertPatient;
+      View_Log = State.View_Log;
+      Session_DeletePatient = State.Session_DeletePatient;
+      Help_Help = State.Help_Help;
     }
 
     public void SaveState()
@@ -172,6 +175,9 @@ namespace Phoenix.Gui.Configuration
       m.Session_OpenSession = Session_OpenSession;
       m.Session_QuickInsertPatient = Session_QuickInsertPatient;
       m.Session_InsertPatient = Session_InsertPatient;
+      m.View_Log = View_Log;
+      m.Session_DeletePatient = Session_DeletePatient;
+      m.Help_Help = Help_Help;
       State = m;
     }
     #endregion
@@ -194,6 +200,9 @@ namespace Phoenix.Gui.Configuration
       public Keys Session_OpenSession { get; set; }
       public Keys Session_QuickInsertPatient { get; set; }
       public Keys View_NavigationMenu { get; set; }
+      public Keys View_Log { get; set; }
+      public Keys Session_DeletePatient { get; set; }
+      public Keys Help_Help { get; set; }
     }
   }
 }
