@@ -147,28 +147,28 @@ namespace Phoenix.Gui.Management
                         // receive the text as it stands at click time, never the object passed to
                         // the setter.
                         Inserted.Raise(this, new EventArgs<RelationType>(ItemToManage));
+                        this.Close();
                     }
                     break;
                 case Usage.Update:
                     if (presenter.ValidateData())
                     {
                         Updated.Raise(this, new EventArgs<RelationType>(ItemToManage));
+                        this.Close();
                     }
                     break;
                 case Usage.Delete:
                     if (presenter.ValidateData())
                     {
                         Deleted.Raise(this, new EventArgs<RelationType>(ItemToManage));
+                        this.Close();
                     }
                     break;
                 default:
                     Contract.FailedOnEnumeration(Usage);
+                    this.Close();
                     break;
             }
-
-            // Runs after every click, so the dialog closes even when validation failed and no
-            // event was raised; an error set through SetError is then hardly seen.
-            this.Close();
         }
 
         #endregion
