@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 using Phoenix.View.Interfaces;
@@ -63,14 +64,14 @@ namespace Phoenix.View.Management.Controls
 					this.doctor.Specialisation = dt;
 				}
 				
-				// Throws if no picture was ever chosen: pix_Picture starts with no Image and the
-				// setter never assigns one, so the getter needs a thumbnail loaded first.
-				this.doctor.Thumbnail = this.pix_Picture.Image.ToBytes();
+				// When pix_Picture has no Image, the thumbnail already held by the instance is kept.
+				if (this.pix_Picture.Image != null)
+					this.doctor.Thumbnail = this.pix_Picture.Image.ToBytes();
 
 				return this.doctor;
 			}
-			// The setter leaves sex, specialisation and thumbnail controls unchanged, so they keep
-			// values from the previous doctor.
+			// The setter shows every field of the given doctor, including sex, specialisation and
+			// thumbnail.
 			set
 			{
 				this.doctor = value;
@@ -81,6 +82,12 @@ namespace Phoenix.View.Management.Controls
 				this.tb_Email.Text = value.Mail;
 				this.tb_MobilePro.Text = value.MobilePro;
 				this.tb_PhonePro.Text = value.PhonePro;
+				this.rb_Male.Checked = value.Sex == "M";
+				this.rb_Female.Checked = !this.rb_Male.Checked;
+				this.cb_Specialisation.SelectedItem = value.Specialisation;
+				this.pix_Picture.Image = (value.Thumbnail != null && value.Thumbnail.Length > 0)
+					? Image.FromStream(new MemoryStream(value.Thumbnail))
+					: null;
 			}
 		}
 
