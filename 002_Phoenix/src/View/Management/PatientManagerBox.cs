@@ -199,9 +199,12 @@ namespace Phoenix.View.Management
             // Enum.Parse throws if the setting is not a SearchBoxView name.
             this.searchBoxView = (SearchBoxView)Enum.Parse(typeof(SearchBoxView), settings.SearchBox_DefaultView);
 
-            // Load starts from an empty doctor list. The ItemToManage setter replaces it when a
-            // patient is given.
-            this.Doctors = new List<Doctor>();
+            // Load starts from an empty doctor list when the ItemToManage setter has not given
+            // one yet.
+            if (this.Doctors == null)
+            {
+                this.Doctors = new List<Doctor>();
+            }
 
             this.tb_MobilePrivate.Mask = settings.General_MobileNumberDisplayPattern;
             this.tb_MobilePro.Mask = settings.General_MobileNumberDisplayPattern;
