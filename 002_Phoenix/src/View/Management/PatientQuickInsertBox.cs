@@ -18,7 +18,7 @@ namespace Phoenix.View.Management
     {
         private PatientManager presenter;
         /// <summary>
-        /// Never left null: the ItemToManage getter recreates it if a caller sets null.
+        /// Never left null: the ItemToManage setter recreates it if a caller sets null.
         /// </summary>
         private Patient itemToManage = new Patient();
         public PatientQuickInsertBox()
@@ -90,7 +90,7 @@ namespace Phoenix.View.Management
             }
             set
             {
-                itemToManage = value;
+                itemToManage = value ?? new Patient();
                 this.tb_FirstName.Text = itemToManage.FirstName;
                 this.tb_LastName.Text = itemToManage.LastName;
                 // A patient without a date of birth shows today's date, so that date is read back
