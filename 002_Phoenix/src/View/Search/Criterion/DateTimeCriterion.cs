@@ -77,7 +77,7 @@ namespace Phoenix.View.Search.Criterion {
                     msg = "The date should be after {0}".Translate(MinDate.ToShortDateString());
                     SetError(msg);
                     return false;
-                } else if (dtp_DateTime.Value > MaxDate) {
+                } else if (dtp_DateTime.Value.Date > MaxDate) {
                     msg = "The date should be before {0}".Translate(MaxDate.ToShortDateString());
                     SetError(msg);
                     return false;
