@@ -77,7 +77,7 @@ namespace Phoenix.View.Search
             // run.
             Logger = log4net.LogManager.GetLogger(typeof (PatientSearchBox));
 
-            this.defaultView = defaultView;
+            DefaultView = defaultView;
         }
 
         public SearchBox()
@@ -105,7 +105,7 @@ namespace Phoenix.View.Search
             lv_Result.View = View.Details;
             tssl_ResultCount.Text = Translator.Translate(tssl_ResultCount.Text, 0);
 
-            lv_Result.View = (View)appearanceConfiguration.SearchBoxView;
+            lv_Result.View = (View)Enum.Parse(typeof(View), appearanceConfiguration.SearchBoxView.ToString());
         }
 
         #endregion
