@@ -36,8 +36,8 @@ namespace Phoenix.Model.Displayer
                 result = false;
             }
 
-            // Height must be between 0 and 272 and weight between 0 and 560, with both limits
-            // allowed. A height or weight of exactly 0 passes, even though the messages say the
+            // Height must be above 0 and at most 272, and weight between 0 and 560 with both limits
+            // allowed. A weight of exactly 0 passes, even though the message says the
             // value should be bigger than 0.
             if (this.presenter.BmiToManage.Height > 272)
             {
@@ -46,7 +46,7 @@ namespace Phoenix.Model.Displayer
                 result = false;
             }
 
-            if (this.presenter.BmiToManage.Height < 0)
+            if (this.presenter.BmiToManage.Height <= 0)
             {
                 this.presenter.Invalidate(BmiFailedOn.TooSmallHeight,
                     Translator.Translate("The height of the patient should be bigger than 0!"));
