@@ -31,9 +31,10 @@ namespace Phoenix.Model.Management
             };
 
             this.presenter.RelationInserted += (sender, e) => {
+                var patients = new List<Patient> { e.Data.Member, this.presenter.Patient };
                 this.presenter.Patient.Add(e.Data);
-                // Only the current patient is saved when a relation is added.
-                patientRepository.Update(this.presenter.Patient);
+                // Both patients are saved when a relation is added, so both sides of the relation get stored.
+                patientRepository.Update(patients);
             };
 
             this.presenter.RelationUpdated += (sender, e) => {
