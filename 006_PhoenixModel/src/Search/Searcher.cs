@@ -66,6 +66,8 @@ namespace Phoenix.Model.Search
                                                    // StartGuiWait, Fill and EndGuiWait are called off
                                                    // the UI thread; the view must marshal to it itself.
                                                    View.StartGuiWait();
+                                                   try
+                                                   {
                                                    IReport report = Benchmark.GetReport();
                                                    IList<T> results;
                                                    // The timing covers both the repository search and
@@ -75,11 +77,22 @@ namespace Phoenix.Model.Search
                                                        results = ProcessSearch(View.Criterion);
                                                        View.Fill(results);
                                                    }
-                                                   // If ProcessSearch or Fill throws, this line and
-                                                   // EndGuiWait are skipped, and the worker swallows
-                                                   // the error into its result.
+                                                   // If ProcessSearch or Fill throws, this line is
+                                                   // skipped, and the worker stores the error in its
+                                                   // result, which is logged when the worker completes.
                                                    Logger.DebugFormat("Search executed in {0} sec",report.ElapsedSeconds);
-                                                   View.EndGuiWait();
+                                                   }
+                                                   finally
+                                                   {
+                                                       View.EndGuiWait();
+                                                   }
+                                               };
+            searchWorker.RunWorkerCompleted += (sender2, e2) =>
+                                               {
+                                                   if (e2.Error != null)
+                                                   {
+                                                       Logger.DebugFormat("Search failed: {0}", e2.Error);
+                                                   }
                                                };
             searchWorker.RunWorkerAsync();
         }
