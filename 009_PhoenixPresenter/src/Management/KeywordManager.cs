@@ -94,7 +94,9 @@ namespace Phoenix.Presenter.Management
         #region View's events
         private void view_Added(object sender, EventArgs e)
         {
-            // Saves the current item as given; ValidateData is not called in these handlers.
+            // Saves the current item only once ValidateData accepts it.
+            if (!ValidateData())
+                return;
             Repository.Create(view.ItemToManage);
             RefreshData();
         }
@@ -108,6 +110,8 @@ namespace Phoenix.Presenter.Management
 
         void view_Updated(object sender, EventArgs e)
         {
+            if (!ValidateData())
+                return;
             Repository.Update(view.ItemToManage);
             RefreshData();
         }
