@@ -195,7 +195,10 @@ namespace Phoenix.Presenter
             catch (Exception exCatched)
             {
                 string message = string.Format("An error occured during search: {0}", exCatched.Message);
-                logger.Error(message, exCatched);
+                if (logger != null)
+                {
+                    logger.Error(message, exCatched);
+                }
 
                 MessageBoxes.Error(Translator.Translate("Can't execute the search! See logs for further information."));
             }
@@ -221,7 +224,10 @@ namespace Phoenix.Presenter
             {
                 string message = "An error occured during the selection of a patient: {0}";
 
-                logger.Error(string.Format(message, exCatched.Message), exCatched);
+                if (logger != null)
+                {
+                    logger.Error(string.Format(message, exCatched.Message), exCatched);
+                }
                 MessageBoxes.Error(Translator.Translate(message, exCatched.Message));
             }
         }
