@@ -36,6 +36,8 @@ namespace Phoenix.Presenter.Search
                                          // View calls here run on the search thread, not the UI
                                          // thread, so the view implementation must marshal them
                                          // itself.
+                                         try
+                                         {
                                          View.StartGuiWait();
                                          IReport report = Benchmark.GetReport();
 
@@ -49,8 +51,15 @@ namespace Phoenix.Presenter.Search
                                          }
 
                                          Logger.DebugFormat("Search executed in {0} sec", report.ElapsedSeconds);
-
-                                         View.EndGuiWait();
+                                         }
+                                         catch (System.Exception ex)
+                                         {
+                                             Logger.DebugFormat("Search failed: {0}", ex);
+                                         }
+                                         finally
+                                         {
+                                             View.EndGuiWait();
+                                         }
                                      });
 
             thr.Name = "Search thread";
