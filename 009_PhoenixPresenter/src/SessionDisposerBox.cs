@@ -92,12 +92,12 @@ namespace Phoenix.Presenter
         }
 
         /// <summary>
-        /// Shared by "Save all" and "Save selected sessions"; which button was pressed is never
-        /// read, only the checked items decide.
+        /// Shared by "Save all" and "Save selected sessions"; "Save all" hands on every opened
+        /// session, otherwise the checked items decide.
         /// </summary>
         private void btn_Save_Click(object sender, EventArgs e)
         {
-            List<Session> sessions = GetSessions();
+            List<Session> sessions = sender == this.btn_CloseAll ? this.openedSessions : GetSessions();
             if (sessions.Count == 0)
             {
                 // With no item checked both save buttons fall back to all opened sessions; "Save
