@@ -101,7 +101,7 @@ namespace Phoenix.Presenter.Sessions
             }
 
             //When data change in the AppContext.
-            AppContext.DataChanged += (sender, e) => RefreshData();
+            AppContext.DataChanged += OnDataChanged;
         }
 
         #endregion Constructors 
@@ -164,7 +164,8 @@ namespace Phoenix.Presenter.Sessions
             //Close the session.
             IsClosed = true;
             // Every manager is shut down, even when the session was already closed. The
-            // DataChanged subscription stays, so a closed session still refreshes its managers.
+            // DataChanged subscription is removed, so a closed session no longer refreshes its managers.
+            AppContext.DataChanged -= OnDataChanged;
             foreach (IManager manager in Managers)
                 manager.ShutDown();
         }
@@ -190,8 +191,7 @@ namespace Phoenix.Presenter.Sessions
         /// </summary>
         public void RefreshData()
         {
-            // Called for every data change in the application, including on closed sessions that
-            // are still subscribed.
+            // Called for every data change in the application while the session is subscribed.
             foreach (IManager manager in Managers)
                 manager.RefreshData();
         }
@@ -220,6 +220,14 @@ namespace Phoenix.Presenter.Sessions
             {
                 Logger.Warn("Failed to notify the patient was loaded",ex);
             }
+        }
+
+        /// <summary>
+        /// Handles a data change in the AppContext.
+        /// </summary>
+        private void OnDataChanged(object sender, EventArgs e)
+        {
+            RefreshData();
         }
 
         #endregion Methods 
