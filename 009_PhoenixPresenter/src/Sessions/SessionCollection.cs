@@ -181,9 +181,8 @@ namespace Phoenix.Presenter.Sessions
         public int Remove(Session session, bool save)
         {
             Assert.IsTrue(session != null, "The session to remove is null!");
-            // Finds the session by Patient reference, but removes it by ID below, so a different
-            // Patient instance with the same ID is removed without being closed.
-            Session s = sessionList.FirstOrDefault(current => session.Patient == current.Patient);
+            // Finds the session by Patient.ID, the same match used for removal below.
+            Session s = sessionList.FirstOrDefault(current => session.Patient.ID == current.Patient.ID);
             if (s != null)
                 s.Close();
 
