@@ -106,8 +106,9 @@ namespace Phoenix.Presenter.Management.Controls
             // The combo is bound to the list passed in, while the getter returns a private copy.
             set
             {
+                var items = new List<DoctorType>(value);
                 specialisation.Clear();
-                specialisation.AddRange(value);
+                specialisation.AddRange(items);
                 // Clearing DataSource first forces a rebind, even when the same list instance is
                 // assigned again after it changed.
                 cb_Specialisation.DataSource = null;
