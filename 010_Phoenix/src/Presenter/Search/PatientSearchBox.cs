@@ -49,9 +49,9 @@ namespace Phoenix.Presenter.Search
             firstNameCriterion.TabIndex = 1;
             Criterions.Add( firstNameCriterion );
 
-            // MinimumDate is still unset at this point, because it is only read from settings at
-            // the end of the constructor, so both date criteria receive the default DateTime
-            // value.
+            // MinimumDate is read from settings here so that both date criteria receive the
+            // configured minimum date.
+            MinimumDate   = Phoenix.View.Properties.Settings.Default.General_MinimumDate;
             DateTimeCriterion dobCriterion = new DateTimeCriterion( MinimumDate );
             dobCriterion.Text = Translator.Translate( "Date of birth:" );
             dobCriterion.CriterionName = "DateOfBirth";
@@ -71,7 +71,6 @@ namespace Phoenix.Presenter.Search
             // Enum.Parse throws if the stored setting does not match a SearchBoxView member name,
             // which stops construction.
             DefaultView   = (SearchBoxView)Enum.Parse( typeof( SearchBoxView ), Phoenix.View.Properties.Settings.Default.SearchBox_DefaultView );
-            MinimumDate   = Phoenix.View.Properties.Settings.Default.General_MinimumDate;
         }
 
         #endregion constructors
