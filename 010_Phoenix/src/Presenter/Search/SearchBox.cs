@@ -56,7 +56,7 @@ namespace Phoenix.Presenter.Search
 			this.cb_Display.SelectedIndex = (int)this.defaultView;
 			lv_Result.View = System.Windows.Forms.View.Details;
 			tssl_ResultCount.Text = Translator.Translate(tssl_ResultCount.Text, 0);
-			lv_Result.View = (System.Windows.Forms.View)config.SearchBoxView;
+			lv_Result.View = (System.Windows.Forms.View)Enum.Parse(typeof(System.Windows.Forms.View), config.SearchBoxView.ToString());
 		}
 		
 		public object SelectedItem { get; private set; }
