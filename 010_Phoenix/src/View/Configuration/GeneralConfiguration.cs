@@ -95,10 +95,11 @@ namespace Phoenix.View.Configuration
 
         public void Rollback()
         {
-            // Only DateFormat and PictureSizeToWarn are held in the memento. MaxHeight and
-            // MaxWeight keep any edits.
+            // DateFormat, PictureSizeToWarn, MaxHeight and MaxWeight are held in the memento.
             DateFormat = State.DateFormat;
             PictureSizeToWarn = State.PictureSizeToWarn;
+            MaxHeight = State.MaxHeight;
+            MaxWeight = State.MaxWeight;
         }
 
         /// <summary>
@@ -109,7 +110,9 @@ namespace Phoenix.View.Configuration
             State = new Memento
             {
                 PictureSizeToWarn = PictureSizeToWarn,
-                DateFormat = DateFormat
+                DateFormat = DateFormat,
+                MaxHeight = MaxHeight,
+                MaxWeight = MaxWeight
             };
         }
 
@@ -120,6 +123,10 @@ namespace Phoenix.View.Configuration
             public string DateFormat { get; set; }
 
             public int PictureSizeToWarn { get; set; }
+
+            public ushort MaxHeight { get; set; }
+
+            public double MaxWeight { get; set; }
 
             #endregion
 
