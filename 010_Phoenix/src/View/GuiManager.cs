@@ -311,17 +311,17 @@ namespace Phoenix.View
             Assert.IsType(form, typeof(TranslateableForm));
 
             TranslateableForm f = form as TranslateableForm;
-            // ShowDialog blocks, so the move below only runs after the dialog has closed and the
-            // position has no visible effect while it is open; the dialog result is dropped.
-            ShowDialog(form);
-
+            // ShowDialog blocks, so the placement is set before it opens; the dialog result is
+            // dropped.
             switch (position)
             {
-                case Position.CenterToScreen: if (f != null) f.MoveToScreenCenter(); break;
-                case Position.CenterToParent: if (f != null) f.MoveToParentCenter(); break;
+                case Position.CenterToScreen: if (f != null) f.StartPosition = FormStartPosition.CenterScreen; break;
+                case Position.CenterToParent: if (f != null) f.StartPosition = FormStartPosition.CenterParent; break;
                 case Position.Default: break;
                 default: Assert.FailsOnEnumeration(position); break;
             }
+
+            ShowDialog(form);
         }
 
         #endregion ShowDialog methods
