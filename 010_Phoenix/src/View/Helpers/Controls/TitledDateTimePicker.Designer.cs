@@ -45,7 +45,7 @@ namespace Phoenix.View.Helpers.Controls
             this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 45F));
             this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 45F));
-            this.tableLayoutPanel.Controls.Add(this.dtp_Date, 0, 0);
+            this.tableLayoutPanel.Controls.Add(this.dtp_Date, 1, 0);
             this.tableLayoutPanel.Controls.Add(this.label, 0, 0);
             this.tableLayoutPanel.Controls.Add(this.cb_Hours, 2, 0);
             this.tableLayoutPanel.Controls.Add(this.cb_Minutes, 4, 0);
