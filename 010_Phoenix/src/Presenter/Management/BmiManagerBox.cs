@@ -264,7 +264,7 @@ namespace Phoenix.Presenter.Management
                     return;
 
                 // Delete is handled by parent
-                Deleted.Raise(this, new EventArgs<BMI>(frmInput.BmiToManage));
+                Deleted.Raise(this, new EventArgs<BMI>(selectedBmi));
 
                 // Refresh the GUI
                 RefreshGui();

@@ -50,13 +50,14 @@ namespace Phoenix.View.Input
         {
             get
             {
-                // The current field values are copied into the held instance on every read, so a
-                // reader sees unconfirmed edits and changes the caller's object.
-                bmi.Date = dtp_InsertDate.Value;
-                bmi.Height = (int) nud_Height.Value;
-                bmi.Weight = (double) nud_Weight.Value;
+                // The current field values are returned in a new instance on every read, so the
+                // caller's object changes only when OK is pressed.
+                BMI current = new BMI();
+                current.Date = dtp_InsertDate.Value;
+                current.Height = (int) nud_Height.Value;
+                current.Weight = (double) nud_Weight.Value;
 
-                return bmi;
+                return current;
             }
             set
             {
