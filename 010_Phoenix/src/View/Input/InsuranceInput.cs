@@ -277,9 +277,9 @@ namespace Phoenix.View.Input {
 
 		public bool Editable {
 			// True whenever the panel holds at least one titled control; it does not report
-			// whether those controls are enabled. Cast throws if a non-titled child such as a
-			// Separator is in the panel.
-			get { return this.flp_Panel.Controls.Cast<ITitledControl>().Select(control => control).Count() > 0; }
+			// whether those controls are enabled. Non-titled children such as a Separator are
+			// skipped.
+			get { return this.flp_Panel.Controls.OfType<ITitledControl>().Select(control => control).Count() > 0; }
 			// Only ITitledControl children are toggled, so the separators keep their state.
 			set {
 				foreach (var cntrl in this.flp_Panel.Controls)
