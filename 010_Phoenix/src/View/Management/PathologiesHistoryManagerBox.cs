@@ -372,6 +372,10 @@ namespace Phoenix.View.Management
 
         private void PathologiesHistoryManagerBox_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (!e.Cancel)
+            {
+                AppContext.DataChanged -= this.AppContext_DataChanged;
+            }
         }
 
         private void lv_Pathologies_ColumnClick(object sender, ColumnClickEventArgs e)
