@@ -184,6 +184,7 @@ namespace Phoenix.View.Management
                 return;
             }
 
+            TreeNode node = this.tv_Prescriptions.SelectedNode;
             Prescription prescription = this.tv_Prescriptions.SelectedNode.Tag as Prescription;
             if (prescription == null)
             {
@@ -200,16 +201,17 @@ namespace Phoenix.View.Management
             }
 
             // The prescription leaves the patient before OnUpdate, so subscribers to Updated
-            // already see it gone. The tree keeps the node until the next RefreshGui.
+            // already see it gone. Its node is then taken out of the tree.
             this.Patient.Remove(prescription);
 
             OnUpdate();
 
             // On remove from the gui
-            if (this.selectedPrescription.ID == prescription.ID)
+            if (this.selectedPrescription != null && this.selectedPrescription.ID == prescription.ID)
             {
                 ClearGui();
             }
+            node.Remove();
         }
 
         private void FillDrugs()
