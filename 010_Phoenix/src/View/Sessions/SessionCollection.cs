@@ -147,10 +147,8 @@ namespace Phoenix.View.Sessions
         {
             Contract.Requires(session != null, "The session to remove is null!");
 
-            // This lookup compares Patient by reference, while the removal below compares by ID. A
-            // session whose Patient is a different instance with the same ID is removed without
-            // being closed.
-            Session found = sessionList.FirstOrDefault(current => session.Patient == current.Patient);
+            // This lookup compares Patient by ID, like the removal below.
+            Session found = sessionList.FirstOrDefault(current => session.Patient.ID == current.Patient.ID);
             
             if (found != null)
             {
@@ -160,9 +158,9 @@ namespace Phoenix.View.Sessions
             // Removes every session with this patient ID, so the count can be above one if
             // duplicates got in through AddRange.
             int removed = sessionList.RemoveAll(current => current.Patient.ID == session.Patient.ID);
-            // Requires at least one removal, so removing a session that is not in the collection
-            // breaks the contract.
-            Contract.Ensures(removed >= 1, string.Format("{0} sessions have been deleted! Zero or one was expected.", removed));
+            // Allows zero or one removal, so removing a session that is not in the collection
+            // keeps the contract.
+            Contract.Ensures(removed <= 1, string.Format("{0} sessions have been deleted! Zero or one was expected.", removed));
             return removed;
         }
 
