@@ -90,6 +90,9 @@ namespace Phoenix.Presenter.Management.Controls
                 tb_Email.Text = value.Mail;
                 tb_MobilePro.Text = value.MobilePro;
                 tb_PhonePro.Text = value.PhonePro;
+                rb_Male.Checked = value.Sex == "M";
+                rb_Female.Checked = !rb_Male.Checked;
+                pix_Picture.Image = value.ThumbnailImage;
                 // The selection only takes if this item is in the bound list, so assign
                 // Specialisations before Doctor.
                 cb_Specialisation.SelectedItem = value.Specialisation;
