@@ -124,10 +124,11 @@ namespace Phoenix.Gui.Configuration
 
         public void Rollback()
         {
-            // Only DateFormat and PictureSizeToWarn are in the memento; Rollback leaves the other
-            // properties with their edited values.
+            // DateFormat, PictureSizeToWarn, MaxHeight and MaxWeight are in the memento.
             this.DateFormat = this.State.DateFormat;
             this.PictureSizeToWarn = this.State.PictureSizeToWarn;
+            this.MaxHeight = this.State.MaxHeight;
+            this.MaxWeight = this.State.MaxWeight;
         }
 
         public void SaveState()
@@ -135,6 +136,8 @@ namespace Phoenix.Gui.Configuration
             Memento memento = new Memento();
             memento.PictureSizeToWarn = this.PictureSizeToWarn;
             memento.DateFormat = this.DateFormat;
+            memento.MaxHeight = this.MaxHeight;
+            memento.MaxWeight = this.MaxWeight;
             this.State = memento;
         }
 
@@ -150,6 +153,10 @@ namespace Phoenix.Gui.Configuration
             public string DateFormat { get; set; }
 
             public int PictureSizeToWarn { get; set; }
+
+            public UInt16 MaxHeight { get; set; }
+
+            public Double MaxWeight { get; set; }
 
             #endregion "Properties"
         }
