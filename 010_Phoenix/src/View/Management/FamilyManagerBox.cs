@@ -33,8 +33,9 @@ namespace Phoenix.View.Management
             // The model receives this form as its presenter.
             model = new FamilyModel(this);
 
-            // This subscription is removed only in ShutDown.
+            // This subscription is removed in ShutDown or when the form is closed.
             AppContext.DataChanged += AppContext_DataChanged;
+            FormClosed += (sender, e) => AppContext.DataChanged -= AppContext_DataChanged;
         }
 
         #region IFamilyManagerPresenter Member
