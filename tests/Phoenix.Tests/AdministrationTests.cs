@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Phoenix.Helpers.Misc;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
@@ -10,6 +12,7 @@ using Phoenix.Presenter.Helpers;
 using Phoenix.Presenter.Interfaces.Input;
 using Phoenix.Presenter.Interfaces.Manager;
 using Phoenix.Presenter.Management;
+using Phoenix.Presenter.Management.Controls;
 using Phoenix.View.Configuration;
 using Xunit;
 using SearchBoxView = Phoenix.Presenter.Search.SearchBox.SearchBoxView;
@@ -184,6 +187,19 @@ namespace Phoenix.Tests
 
             Assert.Equal(PathologyFailedOn.Referenced, Assert.Single(form.Errors));
             Assert.Single(RepositoryFactory.Get<IPathologyRepository>().GetAllRows());
+        }
+
+        [Fact]
+        public void DoctorControlGivesBackTheSexAndPictureOfTheDoctorItShows()
+        {
+            byte[] picture = new Bitmap(4, 4).ToBytes();
+            using (DoctorManagerControl control = new DoctorManagerControl())
+            {
+                control.Doctor = new Doctor { FirstName = "Paul", LastName = "LEE", Sex = "M", Thumbnail = picture };
+                Doctor doctor = control.Doctor;
+                Assert.Equal("M", doctor.Sex);
+                Assert.NotNull(doctor.Thumbnail);
+            }
         }
 
         [Fact]

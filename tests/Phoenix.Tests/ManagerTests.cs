@@ -20,6 +20,7 @@ using Phoenix.Presenter.Interfaces.Interfaces;
 using Phoenix.Presenter.Interfaces.Manager;
 using Phoenix.View.Helpers;
 using Phoenix.View.Helpers.Controls;
+using Phoenix.View.Input;
 using Xunit;
 using AppContext = Phoenix.Presenter.AppContext;
 
@@ -266,7 +267,7 @@ namespace Phoenix.Tests
             Assert.False(model.ValidateData());
             Assert.Equal(new[] { BmiFailedOn.InsertDate, BmiFailedOn.TooBigHeight, BmiFailedOn.TooBigWeight }, form.Errors.ToArray());
 
-            form.BmiToManage = new BMI { Height = -1, Weight = -1 };
+            form.BmiToManage = new BMI { Height = 0, Weight = -1 };
             Assert.False(model.ValidateData());
             Assert.Equal(new[] { BmiFailedOn.TooSmallHeight, BmiFailedOn.TooSmallWeight }, form.Errors.ToArray());
 
@@ -274,6 +275,22 @@ namespace Phoenix.Tests
             form.BmiToManage = new BMI { Height = 272, Weight = 560 };
             Assert.True(model.ValidateData());
             Assert.Empty(form.Errors);
+        }
+
+        [Fact]
+        public void BmiInputLeavesTheEntryAsItWasWhenARefusedEditIsCancelled()
+        {
+            BMI bmi = new BMI { Date = DateTime.Today, Height = 180, Weight = 75 };
+            using (BmiInput input = new BmiInput { BmiToManage = bmi, Usage = Usage.Update })
+            {
+                input.Show();
+                Field<NumericUpDown>(input, "nud_Weight").Value = 80;
+                Field<DateTimePicker>(input, "dtp_InsertDate").Value = DateTime.Today.AddDays(1);
+                Field<Button>(input, "btn_OK").PerformClick();
+                Assert.True(input.Visible);
+            }
+            Assert.Equal(75, bmi.Weight);
+            Assert.Equal(DateTime.Today, bmi.Date);
         }
 
         [Fact]
