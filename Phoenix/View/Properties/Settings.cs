@@ -2,7 +2,7 @@ namespace Phoenix.View.Properties
 {
     /// <summary>
     /// The settings read besides those of Settings.Designer.cs: the masks of the phone and mobile
-    /// number boxes of the patient manager box (002 View/Management/PatientManagerBox.cs), with
+    /// number boxes of the patient manager box (View/Management/PatientManagerBox.cs), with
     /// the patterns that box gives as its defaults. Saving keeps the settings left at their
     /// defaults (see the constructor).
     /// </summary>
