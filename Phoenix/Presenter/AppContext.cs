@@ -194,8 +194,8 @@ namespace Phoenix.Presenter
             Assert.IsNotNull(sender, "sender");
             // Message is used as a composite format, so a literal brace in it must be doubled or
             // string.Format throws. A null message throws here.
-            string format = string.Format(message.ToString(), args);
-            GlobalMessageSent.Raise(sender, new EventArgs<string>(format));
+            string text = string.Format(message.ToString(), args);
+            GlobalMessageSent.Raise(sender, new EventArgs<string>(text));
         }
 
         #endregion

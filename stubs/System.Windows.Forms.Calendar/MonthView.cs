@@ -423,8 +423,8 @@ namespace System.Windows.Forms.Calendar
                 }
             }
 
-            Color text = selected ? daySelectedTextColor : date.Month != month.Month ? dayGrayedText : ForeColor;
-            TextRenderer.DrawText(g, date.Day.ToString(CultureInfo.CurrentCulture), Font, cell, text,
+            Color textColor = selected ? daySelectedTextColor : date.Month != month.Month ? dayGrayedText : ForeColor;
+            TextRenderer.DrawText(g, date.Day.ToString(CultureInfo.CurrentCulture), Font, cell, textColor,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
         }
 

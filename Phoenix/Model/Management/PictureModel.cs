@@ -69,8 +69,8 @@ namespace Phoenix.Model.Core.Management
         private void DisplayImage(long id)
         {
             // The picture is loaded by id each time it is shown; nothing is cached.
-            Picture image = repository.GetById(id);
-            presenter.DisplayedImage = image.Image;
+            Picture picture = repository.GetById(id);
+            presenter.DisplayedImage = picture.Image;
         }
 
         private void LoadPictures()

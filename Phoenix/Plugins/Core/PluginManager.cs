@@ -202,17 +202,17 @@ namespace Phoenix.Plugins.Core
 
 		private Type[] GetSessionPluginsIn( Type[] types )
 		{
-			List<Type> applicationPlugins = new List<Type>();
+			List<Type> sessionPlugins = new List<Type>();
 
 			foreach ( Type type in types )
 			{
 				if ( type.GetInterface( typeof ( IManager ).Name ) != null )
 				{
-					applicationPlugins.Add( type );
+					sessionPlugins.Add( type );
 				}
 			}
 
-			return applicationPlugins.ToArray();
+			return sessionPlugins.ToArray();
 		}
 
 		private IManager[] GetSessionPluginsIn( Assembly assembly )

@@ -154,13 +154,13 @@ namespace Phoenix.Presenter.Managers
 
         private void view_Inserted(object sender, EventArgs<Patient> e)
         {
-            var value = e.Data;
+            var patient = e.Data;
             // Preprocessing runs before the null contract, so a null patient fails inside
             // PreprocessData first.
-            PreprocessData(value);
+            PreprocessData(patient);
             Contract.Requires(e.Data != null, "The patient manager is expecting a patient whose not null to be updatable");
-            // value.GetType() is evaluated to build the message even when the assertion holds.
-            Contract.Assert(value != null, string.Format("The specified EventArgs contains a '{0}' while a 'Patient' is expected!", value.GetType().Name));
+            // patient.GetType() is evaluated to build the message even when the assertion holds.
+            Contract.Assert(patient != null, string.Format("The specified EventArgs contains a '{0}' while a 'Patient' is expected!", patient.GetType().Name));
 
             // Insert and Update here do not call ValidateData; validation must happen in the view
             // before raising these events.
@@ -169,12 +169,12 @@ namespace Phoenix.Presenter.Managers
 
         private void view_Updated(object sender, EventArgs<Patient> e)
         {
-            var value = e.Data;
-            PreprocessData(value);
+            var patient = e.Data;
+            PreprocessData(patient);
             Contract.Requires(e.Data != null, "The patient manager is expecting a patient whose not null to be updatable");
-            Contract.Assert(value != null, string.Format("The specified EventArgs contains a '{0}' while a 'Patient' is expected!", value.GetType().Name));
+            Contract.Assert(patient != null, string.Format("The specified EventArgs contains a '{0}' while a 'Patient' is expected!", patient.GetType().Name));
 
-            Update(value);
+            Update(patient);
         }
     }
 }

@@ -91,13 +91,13 @@ namespace Phoenix.Presenter.Sessions
             Managers.Add(ph);
 
             //Other managers...
-            foreach (IManager pm2 in AppContext.SessionPlugins)
+            foreach (IManager plugin in AppContext.SessionPlugins)
             {
                 // Plugins come from AppContext.SessionPlugins, which the start fills with new
                 // instances before each session is loaded, so each session sets the patient of its
                 // own. If no plugins were configured the array is null and this loop throws.
-                pm2.Patient = patient;
-                Managers.Add(pm2);
+                plugin.Patient = patient;
+                Managers.Add(plugin);
             }
 
             //When data change in the AppContext.

@@ -23,8 +23,8 @@ namespace Phoenix.Model.Core.Management
 
         public User GetDefaultUser()
         {
-            var presentationRepository = RepositoryFactory.Get<IUserRepository>();
-            return presentationRepository.GetDefaultUser();
+            var userRepository = RepositoryFactory.Get<IUserRepository>();
+            return userRepository.GetDefaultUser();
         }
 
         #region Private methods
