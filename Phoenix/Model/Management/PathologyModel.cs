@@ -106,7 +106,7 @@ namespace Phoenix.Model.Management
         private void RefreshData()
         {
             // retrieve the types and refresh it
-            this.presenter.Types = (IList<PathologyType>)this.ptRepository.GetAllRows();
+            this.presenter.Types = this.ptRepository.GetAllRows();
         }
 
         #endregion Repository Handling 

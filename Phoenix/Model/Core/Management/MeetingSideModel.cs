@@ -20,9 +20,8 @@ namespace Phoenix.Model.Core.Management
 
         public IList<Patient> GetPatientsFor(DateTime dateTime)
         {
-            var list = meetingRepository.GetMeetings(dateTime).OrderBy(meeting => meeting.StartDate).Select(
+            return meetingRepository.GetMeetings(dateTime).OrderBy(meeting => meeting.StartDate).Select(
                 meeting => meeting.Patient).ToList();
-            return list;
         }
 
         private IWorkMeetingRepository meetingRepository = RepositoryFactory.Get<IWorkMeetingRepository>();
