@@ -100,7 +100,7 @@ namespace Phoenix.View.Frame
             tv_Sessions.Nodes.Clear();
             foreach (Session session in SessionsCollection)
             {
-                RefreshSessions(session);
+                RefreshManagers(session);
                 InsertInTreeView(session);
             }
             tv_Sessions.ExpandAll();
@@ -141,11 +141,11 @@ namespace Phoenix.View.Frame
             // active foreach.
             foreach (TreeNode node in tv_Sessions.Nodes)
             {
-                Session t = node.Tag as Session;
+                Session nodeSession = node.Tag as Session;
 
-                if (t == session)
+                if (nodeSession == session)
                 {
-                    Logger.Debug(string.Format("Remove node with session '{0}'", ((Session)node.Tag).Patient.ID));
+                    Logger.Debug(string.Format("Remove node with session '{0}'", nodeSession.Patient.ID));
                     tv_Sessions.Nodes.Remove(node);
                     break;
                 }
@@ -173,7 +173,7 @@ namespace Phoenix.View.Frame
 
         private void btn_SearchSession_Click(object sender, EventArgs e)
         {
-            OnSessionClicked();
+            OnSearchPatientClicked();
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace Phoenix.View.Frame
             }
         }
 
-        private void RefreshSessions(Session session)
+        private void RefreshManagers(Session session)
         {
             foreach (IManager manager in session.Managers)
             {
@@ -395,7 +395,7 @@ namespace Phoenix.View.Frame
             Deleted.Raise(this, new EventArgs<Patient>(patient));
         }
 
-        private void OnSessionClicked()
+        private void OnSearchPatientClicked()
         {
             SearchPatientClicked.Raise(this);
         }

@@ -126,10 +126,10 @@ namespace Phoenix.View.Helpers {
             document.AddSection();
             Paragraph paragraph = document.LastSection.AddParagraph();
             paragraph.Format.Alignment = ParagraphAlignment.Right;
-            Address a = AppContext.CurrentUser.MainPractice.Address;
+            Address address = AppContext.CurrentUser.MainPractice.Address;
             // Index 0 is the line break, so the block reads user, header, street and number, then
             // postal code and city, one per line.
-            paragraph.AddText(string.Format("{1}{0}{2}{0}{3}{0}{4}", Environment.NewLine, AppContext.CurrentUser.ToString(), AppContext.CurrentUser.Header, a.Street + " " + a.StreetNumber, a.PostalCode + " " + a.City));
+            paragraph.AddText(string.Format("{1}{0}{2}{0}{3}{0}{4}", Environment.NewLine, AppContext.CurrentUser.ToString(), AppContext.CurrentUser.Header, address.Street + " " + address.StreetNumber, address.PostalCode + " " + address.City));
 
             paragraph = document.LastSection.AddParagraph(Translator.Translate("Meetings for {0}", Patient.FullName), "Heading1");
             FillMeetings(document);
@@ -137,31 +137,31 @@ namespace Phoenix.View.Helpers {
 
         private void FillMeetings(Document document) {
             //http://www.pdfsharp.net/wiki/Migradoc-Table-sample.ashx 
-            Table pastMeetings = new Table();
-            pastMeetings.Borders.Width = 0.75;
+            Table meetingsTable = new Table();
+            meetingsTable.Borders.Width = 0.75;
 
-            Column column = pastMeetings.AddColumn(Unit.FromCentimeter(3));
+            Column column = meetingsTable.AddColumn(Unit.FromCentimeter(3));
             column.Format.Alignment = ParagraphAlignment.Center;
 
-            pastMeetings.AddColumn(Unit.FromCentimeter(6));
-            pastMeetings.AddColumn(Unit.FromCentimeter(6));
+            meetingsTable.AddColumn(Unit.FromCentimeter(6));
+            meetingsTable.AddColumn(Unit.FromCentimeter(6));
 
-            Row row = pastMeetings.AddRow();
+            Row row = meetingsTable.AddRow();
             row.Shading.Color = Colors.LightGray;
             row.Cells[0].AddParagraph(Translator.Translate("From"));
             row.Cells[1].AddParagraph(Translator.Translate("To"));
             row.Cells[2].AddParagraph(Translator.Translate("Remarks"));
             foreach (WorkMeeting meeting in Meetings) {
-                row = pastMeetings.AddRow();
+                row = meetingsTable.AddRow();
                 row.Cells[0].AddParagraph(meeting.StartDate.ToString("dd/MM/yyyy HH:mm"));
                 row.Cells[1].AddParagraph(meeting.EndDate.ToString("dd/MM/yyyy HH:mm"));
                 row.Cells[2].AddParagraph(meeting.Remark);
             }
             // Spans 3 columns and Meetings.Count + 1 rows so the header row is included: with 2
             // meetings the box covers 3 rows, with none it frames just the header.
-            pastMeetings.SetEdge(0, 0, 3, Meetings.Count + 1, Edge.Box, BorderStyle.Single, 1.5, Colors.Black);
+            meetingsTable.SetEdge(0, 0, 3, Meetings.Count + 1, Edge.Box, BorderStyle.Single, 1.5, Colors.Black);
 
-            document.LastSection.Add(pastMeetings);
+            document.LastSection.Add(meetingsTable);
         }
 
         private Unit Get(string key) {

@@ -154,15 +154,15 @@ namespace Phoenix.View.Helpers
             document.AddSection();
             Paragraph paragraph = document.LastSection.AddParagraph();
             paragraph.Format.Alignment = ParagraphAlignment.Right;
-            Address add = AppContext.CurrentUser.MainPractice.Address;
+            Address address = AppContext.CurrentUser.MainPractice.Address;
             // Format index 0 is the line break, so the paragraph shows the user, the header, then
             // street and number, then postal code and city on separate lines.
             string text = string.Format( "{1}{0}{2}{0}{3}{0}{4}",
                 Environment.NewLine,
                 AppContext.CurrentUser.ToString(),
                 AppContext.CurrentUser.Header,
-                add.Street + " " + add.StreetNumber,
-                add.PostalCode + " " + add.City );
+                address.Street + " " + address.StreetNumber,
+                address.PostalCode + " " + address.City );
 
             paragraph.AddText( text );
 

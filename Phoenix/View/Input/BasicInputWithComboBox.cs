@@ -177,8 +177,8 @@ namespace Phoenix.View.Input
         
             // comboBoxMember must name a public property of the item; otherwise GetProperty
             // returns null and GetValue throws.
-            var selectedLevelProp = itemToManage.GetType(). GetProperty(comboBoxMember);
-            object value = selectedLevelProp.GetValue(itemToManage, null);
+            var comboBoxProperty = itemToManage.GetType(). GetProperty(comboBoxMember);
+            object value = comboBoxProperty.GetValue(itemToManage, null);
             // The selection only takes if the value is an item of the current DataSource, so
             // SetDataSource must come first.
             this.cb_Value3.SelectedItem = value;

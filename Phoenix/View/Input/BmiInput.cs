@@ -18,10 +18,10 @@ namespace Phoenix.View.Input
     {
         #region Fields (4) 
 
-        private int lastWeight;
+        private int lastHeight;
 
         private BMI bmi = new BMI();
-        private Usage action = Usage.Insert;
+        private Usage usage = Usage.Insert;
         private readonly Configuration configuration = new Configuration();
         private BmiDisplayerModel presenter;
 
@@ -76,18 +76,18 @@ namespace Phoenix.View.Input
 
         public int LastHeight
         {
-            get { return lastWeight; }
+            get { return lastHeight; }
             set
             {
-                lastWeight = value;
-                nud_Height.Value = lastWeight;                    
+                lastHeight = value;
+                nud_Height.Value = lastHeight;                    
             }
         }
 
         public Usage Usage
         {
-            get { return action; }
-            set { action = value; }
+            get { return usage; }
+            set { usage = value; }
         }
 
         #endregion Properties 
@@ -135,7 +135,7 @@ namespace Phoenix.View.Input
         {
             // This runs on Load, so Usage must be set before the form is shown or the Insert
             // labels stay.
-            switch (action)
+            switch (usage)
             {
                 case Usage.Insert:
                     Text = Translator.Translate("Add new bmi entry");
@@ -156,7 +156,7 @@ namespace Phoenix.View.Input
                     dtp_InsertDate.Enabled = false;
                     break;
                 default:
-                    Assert.Fails("The type {0} is not supported!", action);
+                    Assert.Fails("The type {0} is not supported!", usage);
                     break;
             }
         }

@@ -395,9 +395,9 @@ namespace Phoenix.View.Input
                     // The point is relative to the list but the menu is shown relative to the
                     // form, so it is converted through screen coordinates.
                     Point lvScreen = lv_Macros.PointToScreen(p);    // point to screen
-                    Point anotherControlClient = PointToClient(lvScreen);    // point to client
+                    Point menuLocation = PointToClient(lvScreen);    // point to client
 
-                    cms_Macros.Show(this, anotherControlClient);
+                    cms_Macros.Show(this, menuLocation);
                 }
                 else
                 {

@@ -42,11 +42,11 @@ namespace Phoenix.View.Input
         {
             // If no case matches, the error still has a control to attach to, so SetError is never
             // given null.
-            var conflictingItem = new Control();
+            var failedControl = new Control();
             switch (failure)
             {
                 case MedicalCardTypeFailedOn.EmptyTitle:
-                    conflictingItem = tb_Value1;
+                    failedControl = tb_Value1;
                     break;
                 default:
                     // Any failure without its own case reaches this assertion; the error then
@@ -56,7 +56,7 @@ namespace Phoenix.View.Input
             }            
             // SetError marks only the chosen control; a marker already set on another control
             // stays until it is cleared.
-            ep_Error.SetError(conflictingItem, errorMessage);
+            ep_Error.SetError(failedControl, errorMessage);
         }
     }
 }

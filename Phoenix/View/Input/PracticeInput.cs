@@ -118,12 +118,12 @@ namespace Phoenix.View.Input
 
         public void ClearError()
         {
-            foreach (Control e in flp_Panel.Controls)
+            foreach (Control control in flp_Panel.Controls)
             {
-                var size = e.Size;
+                var size = control.Size;
                 // This restores the full width of 404, undoing the 20-pixel shrink that SetError
                 // applies. For example, 384 goes back to 404.
-                e.Size = new System.Drawing.Size(width, size.Height);
+                control.Size = new System.Drawing.Size(width, size.Height);
             }
 
             ep_Error.Clear();
@@ -135,10 +135,10 @@ namespace Phoenix.View.Input
         /// </summary>
         public void SetError(PracticeFailedOn fail, string message)
         {
-            Control e = new Control();
+            Control failedControl = new Control();
             switch (fail)
             {
-                case PracticeFailedOn.EmptyTitle: e = ttb_Name;
+                case PracticeFailedOn.EmptyTitle: failedControl = ttb_Name;
                     break;
                 // A referenced item raises a warning box instead of marking a field.
                 case PracticeFailedOn.Referenced: PredifinedMsgBoxes.WarnOnReferencedItem();
@@ -148,8 +148,8 @@ namespace Phoenix.View.Input
             }
             // The width is reduced on whichever control was chosen above. For example, ttb_Name
             // goes from 404 to 384.
-            e.Width = e.Width - 20;
-            ep_Error.SetError(e, message);
+            failedControl.Width = failedControl.Width - 20;
+            ep_Error.SetError(failedControl, message);
         }
 
         #endregion

@@ -242,9 +242,9 @@ namespace Phoenix.View.Management
             DateTime from = c_Calendar.ViewStart.GetMonday();
 
             //moves calendar one week ahead
-            DateTime to = from.AddDays(7);
+            DateTime nextMonday = from.AddDays(7);
 
-            SetSelectedDays(to);
+            SetSelectedDays(nextMonday);
         }
 
         private void DisplayPreviousWeek()
@@ -253,10 +253,10 @@ namespace Phoenix.View.Management
             DateTime from = c_Calendar.ViewStart.GetMonday();
 
             //moves calendar one week back
-            DateTime to = from.AddDays(-7);
+            DateTime previousMonday = from.AddDays(-7);
 
             //Set it
-            SetSelectedDays(to);
+            SetSelectedDays(previousMonday);
         }
 
         private void DisplayThisWeek()

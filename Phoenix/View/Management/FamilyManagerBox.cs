@@ -139,16 +139,16 @@ namespace Phoenix.View.Management
             lv_Family.Items.Clear();
 
             ListViewItem lvi;
-            foreach (var family in Patient.FamilyMembers)
+            foreach (var relation in Patient.FamilyMembers)
             {
-                lvi = new ListViewItem(family.Member.ToString());
+                lvi = new ListViewItem(relation.Member.ToString());
                 // Group keys are the relation type titles added in the RelationTypes setter, so
                 // RelationTypes must be set before this runs for items to land in their group.
-                lvi.Group = lv_Family.Groups[family.Type.Title];
+                lvi.Group = lv_Family.Groups[relation.Type.Title];
                 // Any Sex value other than "M" gets the female icon; both keys must match the
                 // names given to il_Images.
-                lvi.ImageKey = family.Member.Sex == "M" ? "memberM" : "memberF";
-                lvi.Tag = family;
+                lvi.ImageKey = relation.Member.Sex == "M" ? "memberM" : "memberF";
+                lvi.Tag = relation;
 
 
                 lv_Family.Items.Add(lvi);

@@ -231,7 +231,7 @@ namespace Phoenix.View.Management
 			this.ItemToManage = e.Item.Tag as WorkMeeting;
 			// ItemToManage is set on every item click, locked or not. The delete and update
 			// handlers act on whatever item was clicked last.
-			this.tsmi_DeleteMeeting.Visible = this.tsmi_UpdateMeeting.Visible = this.ItemCanBeDeleted(e);
+			this.tsmi_DeleteMeeting.Visible = this.tsmi_UpdateMeeting.Visible = this.ItemCanBeManaged(e);
 		}
 
 		/// <summary>
@@ -291,7 +291,7 @@ namespace Phoenix.View.Management
 		/// <summary>
 		///   Is the item valid for managing??
 		/// </summary>
-		private bool ItemCanBeDeleted(CalendarItemEventArgs e)
+		private bool ItemCanBeManaged(CalendarItemEventArgs e)
 		{
 			return e.Item != null && !e.Item.Locked;
 		}

@@ -16,7 +16,7 @@ namespace Phoenix.View.Management
 	{
 		PathologicEventCreatorModel model;
 		PathologicEvent pathologicEvent;
-		PathologicEvent pathology;
+		PathologicEvent editedEvent;
 		/// <summary>
 		/// Occurs when the view is refreshed.
 		/// </summary>
@@ -158,14 +158,14 @@ namespace Phoenix.View.Management
 		{
 			// The same instance is reused across repeated OK clicks, so a failed validation does
 			// not lose the object being edited.
-			pathology = pathology ?? new PathologicEvent();
-			pathology.StartDate = dtp_StartDate.Value;
-			pathology.EndDate = dtp_EndDate.Value;
-			pathology.Pathology = cb_Pathology.SelectedItem as Pathology;
-			pathology.Remark = tb_Remark.Text;
-			if( model.ValidateData( pathology ) )
+			editedEvent = editedEvent ?? new PathologicEvent();
+			editedEvent.StartDate = dtp_StartDate.Value;
+			editedEvent.EndDate = dtp_EndDate.Value;
+			editedEvent.Pathology = cb_Pathology.SelectedItem as Pathology;
+			editedEvent.Remark = tb_Remark.Text;
+			if( model.ValidateData( editedEvent ) )
 			{
-				ItemToManage = pathology;
+				ItemToManage = editedEvent;
 				return true;
 			}
 			else

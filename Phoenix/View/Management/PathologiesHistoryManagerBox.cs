@@ -332,8 +332,8 @@ namespace Phoenix.View.Management
                 return;
             }
 
-            PathologicEvent employee = lv_Pathologies.SelectedItems[0].Tag as PathologicEvent;
-            Patient.Remove(employee);
+            PathologicEvent selectedEvent = lv_Pathologies.SelectedItems[0].Tag as PathologicEvent;
+            Patient.Remove(selectedEvent);
 
             Updated.Raise(this);
 

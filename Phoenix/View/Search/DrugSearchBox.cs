@@ -41,23 +41,23 @@ namespace Phoenix.View.Search
             model = new DrugSearcher(this);
 
 
-            TextCriterion lastNameCriterion = new TextCriterion();
+            TextCriterion titleCriterion = new TextCriterion();
             // TITLE and TYPE are used both as criterion keys and as label texts to translate, so
             // changing a constant affects both.
-            lastNameCriterion.CriterionName = TITLE;
-            lastNameCriterion.Text = Translator.Translate( TITLE );
-            lastNameCriterion.IsActivated = true;
-            lastNameCriterion.TabIndex = tabIndexCounter++;
-            lastNameCriterion.Dock = DockStyle.Fill;
-            Criterions.Add( lastNameCriterion );
+            titleCriterion.CriterionName = TITLE;
+            titleCriterion.Text = Translator.Translate( TITLE );
+            titleCriterion.IsActivated = true;
+            titleCriterion.TabIndex = tabIndexCounter++;
+            titleCriterion.Dock = DockStyle.Fill;
+            Criterions.Add( titleCriterion );
 
-            ComboBoxCriterion itemType = new ComboBoxCriterion();
-            itemType.CriterionName = TYPE;
-            itemType.CriterionText = Translator.Translate( TYPE );
-            itemType.IsActivated = false;
-            itemType.TabIndex = tabIndexCounter++;
-            itemType.Dock = DockStyle.Fill;
-            Criterions.Add( itemType );
+            ComboBoxCriterion typeCriterion = new ComboBoxCriterion();
+            typeCriterion.CriterionName = TYPE;
+            typeCriterion.CriterionText = Translator.Translate( TYPE );
+            typeCriterion.IsActivated = false;
+            typeCriterion.TabIndex = tabIndexCounter++;
+            typeCriterion.Dock = DockStyle.Fill;
+            Criterions.Add( typeCriterion );
 
             SetSplitterDistance();
         }

@@ -7,7 +7,7 @@ namespace Phoenix.View.Management.Controls
     public class PathologyManagerControl : GeneralManagerControl<Pathology>
     {
         #region Variables
-        private Pathology pathologyType = new Pathology();
+        private Pathology pathology = new Pathology();
         #endregion
 
         #region Properties
@@ -18,9 +18,9 @@ namespace Phoenix.View.Management.Controls
             {
                 // Each read copies the text boxes into the same instance. The returned object
                 // reflects the current edits and is the one last given to the setter.
-                this.pathologyType.Title = this.tb_Name.Text;
-                this.pathologyType.Remark = this.tb_Remarks.Text;
-                return this.pathologyType;
+                this.pathology.Title = this.tb_Name.Text;
+                this.pathology.Remark = this.tb_Remarks.Text;
+                return this.pathology;
             }
             set
             {
@@ -28,7 +28,7 @@ namespace Phoenix.View.Management.Controls
                 this.tb_Name.Text = value.Title;
                 // The setter keeps the caller's instance rather than a copy. Later reads write the
                 // edits into that caller's object.
-                this.pathologyType = value;
+                this.pathology = value;
             }
         }
 
