@@ -253,7 +253,7 @@ namespace Phoenix.View.Frame {
             this.tsmi_Quit.ShortcutKeys = Keys.Control | Keys.Q;
             this.tsmi_Quit.Size = new Size(187, 22);
             this.tsmi_Quit.Text = "&Quit";
-            this.tsmi_Quit.Click += new EventHandler(this.tsmi_SaveAllAndClose_Click);
+            this.tsmi_Quit.Click += new EventHandler(this.tsmi_Quit_Click);
             // 
             // tsmi_View
             // 
@@ -1217,7 +1217,7 @@ namespace Phoenix.View.Frame {
             var presenter = GuiManager.Get<IPatientInserterPresenter>();
             GuiManager.Show(presenter);
         }
-        private void tsmi_SaveAllAndClose_Click(object sender, EventArgs e) {
+        private void tsmi_Quit_Click(object sender, EventArgs e) {
             this.Close();
         }
         private void tsmi_UpdateUser_Click(object sender, EventArgs e) {

@@ -160,7 +160,7 @@ namespace Phoenix.View.Input
             this.Name = "BasicInput";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Simple Manager";
-            this.Load += new System.EventHandler(this.BasicManager_Load);
+            this.Load += new System.EventHandler(this.BasicInput_Load);
             this.tlp_General.ResumeLayout(false);
             this.tlp_Data.ResumeLayout(false);
             this.tlp_Data.PerformLayout();

@@ -235,7 +235,7 @@ namespace Phoenix.View.Input
 
         #region Event Handlers
 
-        private void BasicManager_Load(object sender, EventArgs e)
+        private void BasicInput_Load(object sender, EventArgs e)
         {
             tb_Value1.Select();
         }

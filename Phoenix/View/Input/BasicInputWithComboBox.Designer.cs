@@ -188,7 +188,7 @@ namespace Phoenix.View.Input
             this.Name = "BasicInputWithComboBox";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "BasicManagerWithType";
-            this.Load += new System.EventHandler(this.BasicManagerWithComboBox_Load);
+            this.Load += new System.EventHandler(this.BasicInputWithComboBox_Load);
             this.tlp_General.ResumeLayout(false);
             this.tlp_Data.ResumeLayout(false);
             this.tlp_Data.PerformLayout();

@@ -273,7 +273,7 @@ namespace Phoenix.View.Input
         /// Data is refreshed on load only when adding; in Update or Delete the caller is expected
         /// to have loaded it.
         /// </summary>
-        private void BasicManagerWithComboBox_Load(object sender, EventArgs e)
+        private void BasicInputWithComboBox_Load(object sender, EventArgs e)
         {
             this.tb_Value1.Select();
             if (this.Usage == Usage.Insert) 

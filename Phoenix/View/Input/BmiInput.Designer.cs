@@ -196,7 +196,7 @@ namespace Phoenix.View.Input
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Manage Bmi";
-            this.Load += new System.EventHandler(this.BmiDisplayBox_Load);
+            this.Load += new System.EventHandler(this.BmiInput_Load);
             this.tlp_General.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.nud_Height)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_Weight)).EndInit();

@@ -131,7 +131,7 @@ namespace Phoenix.View.Input
 
         // Private Methods (5) 
 
-        private void BmiDisplayBox_Load(object sender, EventArgs e)
+        private void BmiInput_Load(object sender, EventArgs e)
         {
             // This runs on Load, so Usage must be set before the form is shown or the Insert
             // labels stay.

@@ -104,7 +104,7 @@ namespace Phoenix.View.Input
         /// </summary>
         /// <param name="sender">Contain the control that raised the event declared using the System.Object class type.</param>
         /// <param name="e">Contain the event data declared using the System.EventArgs class type.</param>
-        private void SimpleTextBox_Load(object sender, EventArgs e)
+        private void DateTimeInput_Load(object sender, EventArgs e)
         {
         }
 
@@ -197,7 +197,7 @@ namespace Phoenix.View.Input
             this.Name = "DateTimeInput";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Enter value...";
-            this.Load += new EventHandler(this.SimpleTextBox_Load);
+            this.Load += new EventHandler(this.DateTimeInput_Load);
             this.tlp_General.ResumeLayout(false);
             this.ResumeLayout(false);
         }

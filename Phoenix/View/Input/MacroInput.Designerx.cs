@@ -330,7 +330,7 @@ namespace Phoenix.View.Input
             this.Name = "MacroInput";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Manage macros...";
-            this.Load += new System.EventHandler(this.MacroManagerBox_Load);
+            this.Load += new System.EventHandler(this.MacroInput_Load);
             this.tlp_General.ResumeLayout(false);
             this.cms_Macros.ResumeLayout(false);
             this.tlp_Title.ResumeLayout(false);

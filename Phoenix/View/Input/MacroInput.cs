@@ -406,7 +406,7 @@ namespace Phoenix.View.Input
             }
         }
 
-        private void MacroManagerBox_Load(object sender, EventArgs e)
+        private void MacroInput_Load(object sender, EventArgs e)
         {
             // The presenter presumably fills Macros here, which rebuilds the list before
             // highlighting is set up.

@@ -215,7 +215,7 @@ namespace Phoenix.View.Input {
             Name = "PatientMeetingInput";
             StartPosition = FormStartPosition.CenterParent;
             Text = "Meeting";
-            FormClosing += new FormClosingEventHandler(MeetingInput_FormClosing);
+            FormClosing += new FormClosingEventHandler(PatientMeetingInput_FormClosing);
             tlp_General.ResumeLayout(false);
             tlp_General.PerformLayout();
             flp_Panel.ResumeLayout(false);

@@ -72,7 +72,7 @@ namespace Phoenix.View.Input {
         /// Runs after OK sets DialogResult. Equal start and end are rejected too, and e.Cancel
         /// keeps the dialog open.
         /// </summary>
-        private void MeetingInput_FormClosing(object sender, FormClosingEventArgs e) {
+        private void PatientMeetingInput_FormClosing(object sender, FormClosingEventArgs e) {
             if (DialogResult == DialogResult.Cancel) {
                 return;
             }

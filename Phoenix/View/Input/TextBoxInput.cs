@@ -68,7 +68,7 @@ namespace Phoenix.View.Input
         /// </summary>
         /// <param name="sender">Source of the event.</param>
         /// <param name="e">Event Arguments.</param>
-        private void SimpleTextBox_Load(object sender, EventArgs e)
+        private void TextBoxInput_Load(object sender, EventArgs e)
         {
         }
 
@@ -162,7 +162,7 @@ namespace Phoenix.View.Input
             this.Name = "TextBoxInput";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Enter value...";
-            this.Load += new System.EventHandler(this.SimpleTextBox_Load);
+            this.Load += new System.EventHandler(this.TextBoxInput_Load);
             this.tlp_General.ResumeLayout(false);
             this.tlp_General.PerformLayout();
             this.ResumeLayout(false);

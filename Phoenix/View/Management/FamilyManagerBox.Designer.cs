@@ -162,7 +162,7 @@ namespace Phoenix.View.Management
             this.Name = "FamilyManagerBox";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = TITLE;
-            this.Load += new System.EventHandler(this.FamilyBox_Load);
+            this.Load += new System.EventHandler(this.FamilyManagerBox_Load);
             this.tlp_General.ResumeLayout(false);
             this.cms_Context.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -211,7 +211,7 @@ namespace Phoenix.View.Management
         /// <summary>
         /// Form is beeing loaded
         /// </summary>
-        private void FamilyBox_Load(object sender, EventArgs e)
+        private void FamilyManagerBox_Load(object sender, EventArgs e)
         {
             RefreshData();
         }

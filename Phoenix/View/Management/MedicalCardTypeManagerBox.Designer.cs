@@ -86,8 +86,8 @@ namespace Phoenix.View.Management
             this.lv_Groups.UseCompatibleStateImageBehavior = false;
             this.lv_Groups.View = System.Windows.Forms.View.Details;
             this.lv_Groups.SelectedIndexChanged += new System.EventHandler(this.lv_Groups_SelectedIndexChanged);
-            this.lv_Groups.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lv_Macros_MouseUp);
-            this.lv_Groups.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lv_Macros_MouseDown);
+            this.lv_Groups.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lv_Groups_MouseUp);
+            this.lv_Groups.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lv_Groups_MouseDown);
             //
             // ch_Title
             //

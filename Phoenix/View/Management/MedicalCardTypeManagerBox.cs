@@ -138,7 +138,7 @@ namespace Phoenix.View.Management
         /// A right-click selects the row under the cursor before MouseUp opens the menu. Update and
         /// Delete then act on that row and not on an older selection.
         /// </summary>
-        private void lv_Macros_MouseDown(object sender, MouseEventArgs e)
+        private void lv_Groups_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
@@ -155,7 +155,7 @@ namespace Phoenix.View.Management
         /// The click point is relative to the list view. It is mapped to screen and back to form
         /// coordinates because the menu is shown relative to the form.
         /// </summary>
-        private void lv_Macros_MouseUp(object sender, MouseEventArgs e)
+        private void lv_Groups_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {

@@ -317,7 +317,7 @@ namespace Phoenix.View.Management
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "PrescriptionManagerBox";
             this.Text = "PrescriptionManagerBox_Bis";
-            this.Load += new System.EventHandler(this.PrescriptionManagerBox_Bis_Load);
+            this.Load += new System.EventHandler(this.PrescriptionManagerBox_Load);
             this.tlp_General.ResumeLayout(false);
             this.gb_Drugs.ResumeLayout(false);
             this.cms_DrugsContext.ResumeLayout(false);

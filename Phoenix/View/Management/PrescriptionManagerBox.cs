@@ -290,7 +290,7 @@ namespace Phoenix.View.Management
             Updated.Raise(this);
         }
 
-        private void PrescriptionManagerBox_Bis_Load(object sender, EventArgs e)
+        private void PrescriptionManagerBox_Load(object sender, EventArgs e)
         {
             Assert.IsNotNull(this.Patient, "Patient", "The prescription manager should have a patient link to it.");
             this.Text = Translator.Translate("Prescripitons of {0}", this.Patient.ToString());

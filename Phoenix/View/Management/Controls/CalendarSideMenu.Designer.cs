@@ -125,7 +125,7 @@ namespace Phoenix.View.Management.Controls
             this.Controls.Add(this.tlp_General);
             this.Name = "CalendarSideMenu";
             this.Size = new System.Drawing.Size(245, 598);
-            this.Load += new System.EventHandler(this.MeetingSideMenu_Load);
+            this.Load += new System.EventHandler(this.CalendarSideMenu_Load);
             this.tlp_General.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -120,7 +120,7 @@ namespace Phoenix.View.Management.Controls
 
         #endregion
 
-        private void MeetingSideMenu_Load(object sender, EventArgs e)
+        private void CalendarSideMenu_Load(object sender, EventArgs e)
         {
             // The model exists only at run time, yet Refreshed is raised in both cases.
             if (!base.DesignMode)
