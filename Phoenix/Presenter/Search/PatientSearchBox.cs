@@ -248,7 +248,7 @@ namespace Phoenix.Presenter.Search
         #endregion Private properties
         #region Private Methods
 
-        #region ValteTec Generated Code
+        #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
@@ -265,7 +265,7 @@ namespace Phoenix.Presenter.Search
             TranslateForm();
         }
 
-        #endregion ValteTec Generated Code
+        #endregion Windows Form Designer generated code
 
         #endregion Private Methods
 

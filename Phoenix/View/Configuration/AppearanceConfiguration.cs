@@ -7,7 +7,7 @@ namespace Phoenix.View.Configuration
     /// <summary>Represents the appearance of the appliciation.</summary>
     public class AppearanceConfiguration : IConfigurationMemento
     {
-        /// <summary>This class allows synapses of the state that is saved.</summary>
+        /// <summary>This class holds a snapshot of the state that is saved.</summary>
         internal class Memento
         {
             /// <summary>Gets or sets the minimum date.</summary>

@@ -857,7 +857,7 @@ namespace Phoenix.View.Frame {
         }
         private void DEBUG_Adddoctor(object sender, EventArgs e) {
             var presenter = GuiManager.Get<IDoctorInputPresenter>();
-            // CREATION_MODE makes the input presenter build a new doctor rather than edit one.
+            // Usage.Insert makes the input presenter build a new doctor rather than edit one.
             presenter.Usage = Usage.Insert;
             GuiManager.ShowDialog(presenter);
             // Dialogs that create data shown in the side menu refresh it afterwards. Drug,
@@ -1222,7 +1222,7 @@ namespace Phoenix.View.Frame {
         }
         private void tsmi_UpdateUser_Click(object sender, EventArgs e) {
             var presenter = GuiManager.Get<IUserInputPresenter>();
-            // UPDATE_MODE with the logged-in user edits the current account instead of creating
+            // Usage.Update with the logged-in user edits the current account instead of creating
             // one.
             presenter.Usage = Usage.Update;
             presenter.ItemToManage = AppContext.CurrentUser;

@@ -133,7 +133,7 @@ namespace Phoenix.View.Input
         /// </summary>
         public bool ReadOnly
         {
-            // Only View and Delete are read-only; in these modes empty fields are hidden by
+            // Only Display and Delete are read-only; in these modes empty fields are hidden by
             // BindData.
             get { return this.Usage == Usage.Display || this.Usage == Usage.Delete; }
         }

@@ -321,7 +321,7 @@ namespace Phoenix.View.Input {
 						// is discarded; set Usage before assigning an item for the other modes.
 						ItemToManage = new Insurance();
 						btn_OK.Text = Translator.Translate("Insert");
-						// DialogResult is set up front for the editing modes; Get leaves it
+						// DialogResult is set up front for the editing modes; Display leaves it
 						// untouched.
 						DialogResult = DialogResult.OK;
 						Editable = true;
@@ -398,7 +398,7 @@ namespace Phoenix.View.Input {
 
 		/// <summary>
 		/// Rebuilds visibility and bindings from scratch for the current item. In read-only modes
-		/// (Get, Delete) empty optional fields stay hidden; the name is always shown.
+		/// (Display, Delete) empty optional fields stay hidden; the name is always shown.
 		/// </summary>
 		private void BindData() {
 			foreach (Control c in flp_Panel.Controls) {

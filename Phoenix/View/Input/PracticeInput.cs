@@ -87,7 +87,7 @@ namespace Phoenix.View.Input
                 switch (value)
                 {
                     case Usage.Display: btn_OK.Text = "OK".Translate();
-                                       // Detail and Delete disable every titled field, so the
+                                       // Display and Delete disable every titled field, so the
                                        // record is shown read-only.
                                        Editable = false;
                                        break;
@@ -174,7 +174,7 @@ namespace Phoenix.View.Input
             s_Practice.Title = "Practice".Translate(); s_Practice.Visible = true;
             ttb_Name.Value = ItemToManage.Title; ttb_Name.Visible = true;
             ttb_Name.DataBindings.Add("Text", ItemToManage, "Title");
-            // An empty phone number is hidden outside Insert mode, so Detail, Update and Delete
+            // An empty phone number is hidden outside Insert mode, so Display, Update and Delete
             // show only what the record holds.
             if (!String.IsNullOrEmpty(ItemToManage.Phone) || usage == Usage.Insert)
             {

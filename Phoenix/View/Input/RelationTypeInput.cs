@@ -109,7 +109,7 @@ namespace Phoenix.View.Input
         /// </summary>
         public bool ReadOnly
         {
-            // Read and Delete show the item without letting it be edited, so BindData hides remark
+            // Display and Delete show the item without letting it be edited, so BindData hides remark
             // boxes that are empty in these modes.
             get { return Usage == Usage.Display || Usage == Usage.Delete; }
         }
@@ -134,7 +134,7 @@ namespace Phoenix.View.Input
                         Editable = false;
                         break;
                     case Usage.Insert:
-                        // Create replaces the item with a fresh RelationType, and through the
+                        // Insert replaces the item with a fresh RelationType, and through the
                         // ItemToManage setter this rebinds every control.
                         ItemToManage = new RelationType();
                         btn_OK.Text = "Insert".Translate();
@@ -229,14 +229,14 @@ namespace Phoenix.View.Input
                 ctrl.DataBindings.Clear();
             }
 
-            //Fix the size for autosizefunction
+            //Fix the size for AutoSize
             Size = new Size();
 
             //Upper part
             s_RelationUpperSide.Title = "Upper side of the relation".Translate();
             s_RelationUpperSide.Visible = true;
 
-            //Seterm
+            //Upper relation
             ttb_UpperRelation.Value = ItemToManage.Title;
             ttb_UpperRelation.Visible = true;
             ttb_UpperRelation.DataBindings.Add("Text", ItemToManage, "Title");

@@ -70,7 +70,7 @@ namespace Phoenix.View.Input
 						this.btn_Cancel.Text = Translator.Translate("Close");
 						break;
 					case Usage.Insert:
-						// Only Insert replaces the bound item; Read, Update and Delete keep
+						// Only Insert replaces the bound item; Display, Update and Delete keep
 						// whatever ItemToManage the caller set before or after.
 						this.ItemToManage = new User();
 						this.EnableControls(true);

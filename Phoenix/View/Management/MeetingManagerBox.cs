@@ -119,7 +119,7 @@ namespace Phoenix.View.Management
 
 		#endregion
 
-		#region IManagerPresenter Members
+		#region IMeetingManagerPresenter Members
 
 		/// <summary>
 		///   Shuts down.

@@ -105,7 +105,7 @@ namespace Phoenix.View.Management
         public Phoenix.Model.Bll.Domain.Patient Patient { get; set; }
         #endregion
 
-        #region IModuleBox Members
+        #region IPathologiesHistoryPresenter Members
 
         /// <summary>
         /// Occurs after this form has updated its data.
@@ -144,7 +144,7 @@ namespace Phoenix.View.Management
         }
 
         /// <summary>
-        /// Shuts down the IHistoryPresenter.
+        /// Shuts down the IPathologiesHistoryPresenter.
         /// </summary>
         public void ShutDown()
         {

@@ -13,7 +13,7 @@ namespace Phoenix.Presenter.Search.Criterion
         #region Fields
 
         /// <summary>
-		/// The DateTimPicker used to enter the value.
+		/// The DateTimePicker used to enter the value.
 		/// </summary>
         private DateTimePicker dtp_DateTime = new DateTimePicker();
 		

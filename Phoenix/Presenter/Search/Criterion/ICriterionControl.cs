@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Phoenix.Presenter.Search.Criterion
 {
     /// <summary>
-    /// This interface defines a criterion field that allows to filter agouthe result of search.
+    /// This interface defines a criterion field that allows to filter the result of search.
     /// </summary>
     public interface ICriterionControl
     {
