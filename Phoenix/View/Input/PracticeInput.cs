@@ -54,7 +54,7 @@ namespace Phoenix.View.Input
 
         public bool Editable
         {
-            get { return (from ITitledControl control in flp_Panel.Controls
+            get { return (from control in flp_Panel.Controls.OfType<ITitledControl>()
                           select control).Count() > 0; }
             set
             {
