@@ -154,7 +154,7 @@ namespace Phoenix.View.Configuration
         {
             get
             {
-                return (Keys)(int)Properties.Settings.Default.Shortcut_View_Log;
+                return (Keys)Properties.Settings.Default.Shortcut_View_Log;
             }
             set
             {
@@ -231,7 +231,7 @@ namespace Phoenix.View.Configuration
             Session_InsertPatient = (Keys)props.Shortcut_Session_InsertPatient;
             Session_OpenSession = (Keys)props.Shortcut_Session_OpenSession;
             Session_InsertPatient = (Keys)props.Shortcut_Session_InsertPatient;
-            View_Log = (Keys)(int)props.Shortcut_View_Log;
+            View_Log = (Keys)props.Shortcut_View_Log;
             View_NavigationMenu = (Keys)props.Shortcut_View_NavigationMenu;
             // Takes the snapshot that a later Rollback returns to.
             SaveState();

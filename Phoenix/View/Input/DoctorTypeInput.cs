@@ -23,8 +23,7 @@ namespace Phoenix.View.Input
                 get { return Item as DoctorType; }
                 set
                 {
-                    DoctorType type = value;
-                    Bind(type, VALUE1, VALUE2);
+                    Bind(value, VALUE1, VALUE2);
                 }
             }
 
@@ -60,8 +59,7 @@ namespace Phoenix.View.Input
             /// </summary>
             protected override bool ValidateData()
             {
-                bool result = presenter.ValidateData();
-                return result;
+                return presenter.ValidateData();
             }
 
             void IDoctorTypeInputPresenter.Close()

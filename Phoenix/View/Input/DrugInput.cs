@@ -57,11 +57,10 @@ namespace Phoenix.View.Input
 
             set
             {
-                Drug item = value;
                 // Raised before binding so listeners can refill Types; the Type selection then
                 // finds its item.
                 this.OnRefreshed();
-                this.Bind(item,VALUE1,VALUE2,COMBOBOX_MEMBER);
+                this.Bind(value,VALUE1,VALUE2,COMBOBOX_MEMBER);
             }
         }
         private List<DrugType> types = new List<DrugType>();

@@ -279,7 +279,7 @@ namespace Phoenix.View.Input {
 			// True whenever the panel holds at least one titled control; it does not report
 			// whether those controls are enabled. Non-titled children such as a Separator are
 			// skipped.
-			get { return this.flp_Panel.Controls.OfType<ITitledControl>().Select(control => control).Count() > 0; }
+			get { return this.flp_Panel.Controls.OfType<ITitledControl>().Count() > 0; }
 			// Only ITitledControl children are toggled, so the separators keep their state.
 			set {
 				foreach (var cntrl in this.flp_Panel.Controls)

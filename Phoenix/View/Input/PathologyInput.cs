@@ -28,7 +28,7 @@ namespace Phoenix.View.Input
         private IList<PathologyType> types = new List<PathologyType>();
         private PathologyModel model;
 
-        public PathologyInput() : base(new Pathology(), "Title", "Remark")
+        public PathologyInput() : base(new Pathology(), VALUE1, VALUE2)
         {
             model = new PathologyModel(this);
         }
@@ -68,8 +68,7 @@ namespace Phoenix.View.Input
 
         public void SetError(PathologyFailedOn fail, string message)
         {
-            PathologyFailedOn f = fail;
-            switch (f)
+            switch (fail)
             {
                 case PathologyFailedOn.NoName:
                     base.SetError(On.Value1, message);

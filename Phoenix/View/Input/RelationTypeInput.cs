@@ -77,7 +77,7 @@ namespace Phoenix.View.Input
                 // The getter reports only whether the panel holds any controls; it does not read
                 // their Enabled state.
                 return
-                    flp_Panel.Controls.OfType<ITitledControl>().Select(control=>control).Count() > 0;
+                    flp_Panel.Controls.OfType<ITitledControl>().Count() > 0;
             }
             set
             {

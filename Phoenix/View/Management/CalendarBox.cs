@@ -290,8 +290,7 @@ namespace Phoenix.View.Management
 
         private string GetGroupName(WorkMeeting meeting)
         {
-            DateTime date = meeting.StartDate;
-            return date.Date.ToShortDateString();
+            return meeting.StartDate.Date.ToShortDateString();
         }
 
         private string GetText(WorkMeeting meeting)

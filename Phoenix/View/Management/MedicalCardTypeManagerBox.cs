@@ -30,7 +30,7 @@ namespace Phoenix.View.Management
             EnableDisplay(false);
             // The model receives this form as its presenter interface, so it presumably subscribes
             // to the events raised here.
-            this.presenter = new MedicalCardTypeModel((IMedicalCardTypeManagerPresenter)this);
+            this.presenter = new MedicalCardTypeModel(this);
             this.Usage = Usage.Insert;
         }
 

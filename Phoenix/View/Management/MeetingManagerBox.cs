@@ -276,7 +276,7 @@ namespace Phoenix.View.Management
 		{
 			// A right click opens the context menu. With item editing off for that click, the
 			// calendar cannot start an edit or drag on the item under the cursor.
-			this.c_Calendar.AllowItemEdit = (e.Button == MouseButtons.Right) ? false : true;
+			this.c_Calendar.AllowItemEdit = e.Button != MouseButtons.Right;
 		}
 
 		/// <summary>
@@ -339,7 +339,7 @@ namespace Phoenix.View.Management
 
 			//get locked items
 			List<WorkMeeting> lockedMeetings =
-				this.Meetings.Cast<WorkMeeting>().Where(m => m.StartDate <= end.AddDays(1) && m.StartDate >= start.AddDays(-1)).ToList();
+				this.Meetings.Where(m => m.StartDate <= end.AddDays(1) && m.StartDate >= start.AddDays(-1)).ToList();
 
 
 			foreach (WorkMeeting meeting in lockedMeetings)

@@ -65,8 +65,7 @@ namespace Phoenix.Presenter.Management.Controls
                 // selection.
                 if (!DesignMode)
                 {
-                    var item = cb_Specialisation.SelectedItem as DoctorType;
-                    doctor.Specialisation = item;
+                    doctor.Specialisation = cb_Specialisation.SelectedItem as DoctorType;
                 }
 
                 // The 100x100 thumbnail from the picture dialog is serialised here, so the stored
