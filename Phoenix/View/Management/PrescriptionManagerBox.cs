@@ -184,7 +184,6 @@ namespace Phoenix.View.Management
                 return;
             }
 
-            TreeNode node = this.tv_Prescriptions.SelectedNode;
             Prescription prescription = this.tv_Prescriptions.SelectedNode.Tag as Prescription;
             if (prescription == null)
             {
@@ -201,7 +200,7 @@ namespace Phoenix.View.Management
             }
 
             // The prescription leaves the patient before OnUpdate, so subscribers to Updated
-            // already see it gone. Its node is then taken out of the tree.
+            // already see it gone; the refresh that follows rebuilds the tree without its node.
             this.Patient.Remove(prescription);
 
             OnUpdate();
@@ -211,7 +210,6 @@ namespace Phoenix.View.Management
             {
                 ClearGui();
             }
-            node.Remove();
         }
 
         private void FillDrugs()
