@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Phoenix.Model.Bll.Domain;
 using Phoenix.Model.Bll.Interface;
 using Phoenix.Model.Dal;
+using Phoenix.Presenter.Sessions;
 using Phoenix.View.Configuration;
 using Phoenix.View.Frame;
 using Phoenix.View.Input;
@@ -16,8 +17,8 @@ using Calendar = System.Windows.Forms.Calendar.Calendar;
 namespace Phoenix.Tests
 {
     /// <summary>
-    /// The main window's frames: the agenda and the log frame shown again after their tab is
-    /// closed, the agenda's context menu, and the configured shortcuts.
+    /// The main window's frames: the agenda, the log frame and a session's managers shown again
+    /// after their tab is closed, the agenda's context menu, and the configured shortcuts.
     /// </summary>
     public class FrameTests : TestStore
     {
@@ -55,6 +56,30 @@ namespace Phoenix.Tests
                 Field<ToolStripMenuItem>(main, "tsmi_LogFrame").PerformClick();
                 Assert.False(logs.IsDisposed);
                 Assert.False(logs.IsHidden);
+            }
+        }
+
+        [Fact]
+        public void ASessionsManagerShowsAgainFromItsNodeAfterItsTabIsClosed()
+        {
+            Patient john = new Patient { FirstName = "John", LastName = "DOE", DateOfBirth = new DateTime(1980, 1, 2) };
+            RepositoryFactory.Get<IPatientRepository>().Create(john);
+            using (SideMenu sideMenu = PatientJobTests.ShowSideMenu())
+            {
+                Session session = new Session(john);
+                sideMenu.Add(session);
+                TreeView sessions = Field<TreeView>(sideMenu, "tv_Sessions");
+                TreeNode node = sessions.Nodes[0].Nodes.Cast<TreeNode>().Single(child => child.Tag is FamilyManagerBox);
+                TreeNodeMouseClickEventArgs click = new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0);
+                FamilyManagerBox family = (FamilyManagerBox)node.Tag;
+                Raise(sessions, "OnNodeMouseClick", click);
+                CloseByItsTab(family);
+
+                Raise(sessions, "OnNodeMouseClick", click);
+                Assert.False(family.IsDisposed);
+                Assert.False(family.IsHidden);
+                session.Close();
+                Assert.True(family.IsDisposed);
             }
         }
 

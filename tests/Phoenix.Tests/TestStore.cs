@@ -64,7 +64,7 @@ namespace Phoenix.Tests
         /// </summary>
         protected static void Raise(Control control, string method, MouseEventArgs e)
         {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
         /// <summary>

@@ -194,6 +194,13 @@ namespace Phoenix.View.Frame
                 // or "Plugin".
                 child.ImageKey = manager.IconValue.ToString();
                 child.Tag = manager;
+                // A manager lives as long as its session: its tab's close button hides it, its
+                // node shows it again, and closing the session shuts it down.
+                DockContent content = manager as DockContent;
+                if (content != null)
+                {
+                    content.HideOnClose = true;
+                }
                 root.Nodes.Add(child);
             }
             tv_Sessions.Nodes.Add(root);
