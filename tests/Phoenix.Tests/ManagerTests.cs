@@ -445,5 +445,31 @@ namespace Phoenix.Tests
             box.Save();
             Assert.Empty(StoredJohn().Pathologies);
         }
+
+        [Fact]
+        public void PathologicEventDialogShowsAndKeepsTheEventsOwnTypeAndPathology()
+        {
+            Pathology asthma = new Pathology { Title = "Asthma", Type = new PathologyType { Title = "Respiratory" } };
+            Pathology angina = new Pathology { Title = "Angina", Type = new PathologyType { Title = "Cardiac" } };
+            RepositoryFactory.Get<IPathologyRepository>().Create(asthma);
+            RepositoryFactory.Get<IPathologyRepository>().Create(angina);
+            PathologicEvent anginaEvent = new PathologicEvent { Pathology = angina, StartDate = DateTime.Today.AddDays(-7), EndDate = DateTime.Today };
+            // As the pathologies history's Update... opens it.
+            using (Phoenix.View.Management.PathologicEventCreator box = new Phoenix.View.Management.PathologicEventCreator(anginaEvent))
+            {
+                object shownType = null, shownPathology = null;
+                box.Shown += (sender, e) =>
+                {
+                    shownType = Field<ComboBox>(box, "cb_PathologyType").SelectedItem;
+                    shownPathology = Field<ComboBox>(box, "cb_Pathology").SelectedItem;
+                    box.BeginInvoke(new Action(Field<Button>(box, "btn_OK").PerformClick));
+                };
+
+                Assert.Equal(DialogResult.OK, box.ShowDialog());
+                Assert.Same(angina.Type, shownType);
+                Assert.Same(angina, shownPathology);
+                Assert.Same(angina, box.ItemToManage.Pathology);
+            }
+        }
     }
 }

@@ -204,6 +204,8 @@ namespace Phoenix.View.Management
 		void PathologicEventCreator_Load( object sender, EventArgs e )
 		{
 			Refreshed.Raise( this );
+			// The lists are only filled now, so an event given to the dialog is selected again.
+			ItemToManage = pathologicEvent;
 		}
 	}
 } 
