@@ -378,6 +378,24 @@ namespace Phoenix.Tests
         }
 
         [Fact]
+        public void PrescriptionManagerKeepsARemarkTypedBeforeAnotherPrescriptionIsChosen()
+        {
+            john.Add(new Prescription { CreationDate = DateTime.Today.AddDays(-30) });
+            john.Add(new Prescription { CreationDate = DateTime.Today });
+            using (Phoenix.View.Management.PrescriptionManagerBox box = new Phoenix.View.Management.PrescriptionManagerBox { Patient = john })
+            {
+                box.Show();
+                TreeView tree = Field<TreeView>(box, "tv_Prescriptions");
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                Field<TextBox>(box, "tb_Remarks").Text = "Twice a day";
+                tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                Field<ToolStripButton>(box, "tsb_Save").PerformClick();
+            }
+
+            Assert.Equal("Twice a day", StoredJohn().Prescriptions[0].Remark);
+        }
+
+        [Fact]
         public void PrescriptionSearchFindsThePatientsPrescriptionsBetweenTwoDates()
         {
             foreach (int days in new[] { -60, -30, 0 })

@@ -234,5 +234,24 @@ namespace Phoenix.Tests
             DataStore.Open(StorePath);
             Assert.Empty(patients.GetAllRows());
         }
+
+        [Fact]
+        public void TheDeleterGivenItsPatientTwiceDeletesItOnceTheCodeIsTyped()
+        {
+            Patient john = Store("John", "DOE", new DateTime(1980, 1, 2));
+            int deleted = 0;
+            using (PatientDeleter deleter = new PatientDeleter())
+            {
+                deleter.Deleted += (sender, e) => deleted++;
+                deleter.ItemToDelete = john;
+                deleter.ItemToDelete = john;
+                deleter.Show();
+                Find<TextBox>(deleter, "tb_CaptchaInput").Text = Find<Label>(deleter, "lbl_CaptchaOutput").Text;
+                Find<Button>(deleter, "btn_OK").PerformClick();
+            }
+
+            Assert.Equal(1, deleted);
+            Assert.Empty(patients.GetAllRows());
+        }
     }
 }

@@ -107,6 +107,8 @@ namespace Phoenix.Tests
             Assert.Equal("2027-12-31", info.ValidTo);
             Assert.True(File.Exists(Path.Combine(folder, "Plugins", "Sample", "Sample.dll")));
 
+            // A descriptor's empty directory names the repository itself, which stays.
+            Assert.Throws<InvalidPluginException>(() => manager.Uninstall(new PluginManager.PluginInfo { Directory = "" }));
             manager.Uninstall(info);
             Assert.Empty(manager.GetPluginsInfo());
             Assert.False(Directory.Exists(Path.Combine(folder, "Plugins", "Sample")));
@@ -120,6 +122,9 @@ namespace Phoenix.Tests
 
             string noFile = Package(Entry("Sample/", null), Entry("Sample/plugin.xml", Descriptor.Replace("<file>Sample.dll</file>", "")), Entry("Sample/a.dll", "a"));
             Assert.Throws<InvalidXmPluginException>(() => manager.Install(noFile));
+
+            string noDirectory = Package(Entry("Sample/", null), Entry("Sample/plugin.xml", Descriptor.Replace("<directory>Sample</directory>", "")), Entry("Sample/a.dll", "a"));
+            Assert.Throws<InvalidXmPluginException>(() => manager.Install(noDirectory));
 
             string outside = Package(Entry("../", null), Entry("../plugin.xml", Descriptor), Entry("../a.dll", "a"));
             Assert.Throws<InvalidPluginException>(() => manager.Install(outside));

@@ -70,6 +70,8 @@ namespace Phoenix.Plugins.Core
 						{
 							throw new InvalidXmPluginException();
 						}
+						// GetInfo throws for a descriptor that the listing could not read.
+						GetInfo( document );
 					}
 				}
 			}
@@ -113,7 +115,8 @@ namespace Phoenix.Plugins.Core
 			}
 
 			string fullPath = Path.GetFullPath( Path.Combine( basePath, relativePath ) );
-			if ( !fullPath.StartsWith( basePath, StringComparison.OrdinalIgnoreCase ) )
+			// The repository itself, as an empty or "." path gives, is no path inside it.
+			if ( !fullPath.StartsWith( basePath, StringComparison.OrdinalIgnoreCase ) || fullPath.Length == basePath.Length )
 			{
 				throw new InvalidPluginException( "The plugin refers to a path outside the plugin repository" );
 			}
@@ -289,8 +292,8 @@ namespace Phoenix.Plugins.Core
 		}
 
 		/// <summary>
-		/// The descriptor must contain "file", while GetInfo reads "directory", so passing this
-		/// check does not guarantee GetInfo succeeds.
+		/// The descriptor must contain "file", while GetInfo reads "directory", so Check also
+		/// reads it through GetInfo.
 		/// </summary>
 		private bool IsValid( XmlDocument document )
 		{

@@ -34,14 +34,14 @@ namespace Phoenix.Presenter.Displayer
                 isValid = false;
             }
 
-            // Heights up to 272 are accepted, and so is 0.
+            // Heights above 0 and up to 272 are accepted.
             if (view.BmiToManage.Height > 272)
             {
                 view.Invalidate(BmiFailedOn.TooBigHeight, "The height of the patient is too big".Translate());
                 isValid = false;
             }
 
-            if (view.BmiToManage.Height < 0)
+            if (view.BmiToManage.Height <= 0)
             {
                 view.Invalidate(BmiFailedOn.TooSmallHeight, "The height of the patient should be bigger than 0!".Translate());
                 isValid = false;

@@ -27,6 +27,11 @@ namespace Phoenix.View.Management
         public PatientDeleter()
         {
             model = new PatientDeleterModel(this);
+            // Subscribed once, so a new ItemToDelete adds no second handler.
+            ConfirmationFailed += (sender, e) => { MessageBoxes.Exclamation("The code is incorrect!"); };
+            // The handler reads the patient field when the event is raised, not the value at
+            // subscription time.
+            ConfirmationSucceeded += (sender, e) => { OnDeleted(patient); };
         }
 
         #endregion
@@ -48,11 +53,6 @@ namespace Phoenix.View.Management
             set
             {
                 patient = value;
-                // Every assignment adds another pair of handlers to the base events.
-                ConfirmationFailed += (sender, e) => { MessageBoxes.Exclamation("The code is incorrect!"); };
-                // The handler reads the patient field when the event is raised, not the value at
-                // assignment time.
-                ConfirmationSucceeded += (sender, e) => { OnDeleted(patient); };
             }
         }
 

@@ -280,8 +280,8 @@ namespace Phoenix.View.Management
         {
             if (this.selectedPrescription != null)
             {
-                // Selecting another node overwrites tb_Remarks. Text typed there is kept only if
-                // an update runs before the selection moves.
+                // Selecting another node overwrites tb_Remarks, once its text is copied into the
+                // prescription it was typed for.
                 this.selectedPrescription.Remark = this.tb_Remarks.Text;
             }
 
@@ -446,6 +446,12 @@ namespace Phoenix.View.Management
             if (!(this.tv_Prescriptions.SelectedNode.Tag is Prescription))
             {
                 return;
+            }
+
+            if (this.selectedPrescription != null)
+            {
+                // The remark typed for the previous prescription stays with it until the next save.
+                this.selectedPrescription.Remark = this.tb_Remarks.Text;
             }
 
             this.selectedPrescription = this.tv_Prescriptions.SelectedNode.Tag as Prescription;
