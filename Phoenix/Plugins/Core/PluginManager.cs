@@ -115,7 +115,7 @@ namespace Phoenix.Plugins.Core
 			}
 
 			string fullPath = Path.GetFullPath( Path.Combine( basePath, relativePath ) );
-			// The repository itself, as an empty or "." path gives, is no path inside it.
+			// An empty path resolves to the repository itself, which is no path inside it.
 			if ( !fullPath.StartsWith( basePath, StringComparison.OrdinalIgnoreCase ) || fullPath.Length == basePath.Length )
 			{
 				throw new InvalidPluginException( "The plugin refers to a path outside the plugin repository" );
